@@ -610,7 +610,7 @@ namespace tsLeapplyUI
             // stxleapply_applier
             // 
             this.stxleapply_applier.AmountPoint = 3;
-            this.stxleapply_applier.CurrentRowIndex = 0F;
+            this.stxleapply_applier.CurrentRowIndex = 0;
             this.stxleapply_applier.DateFormatString = null;
             this.stxleapply_applier.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_applier.DropDownHeight = 1;
@@ -713,7 +713,7 @@ namespace tsLeapplyUI
             // stxleapply_ctno
             // 
             this.stxleapply_ctno.AmountPoint = 3;
-            this.stxleapply_ctno.CurrentRowIndex = 0F;
+            this.stxleapply_ctno.CurrentRowIndex = 0;
             this.stxleapply_ctno.DateFormatString = null;
             this.stxleapply_ctno.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_ctno.DropDownHeight = 1;
@@ -770,7 +770,7 @@ namespace tsLeapplyUI
             // stxleapply_sales
             // 
             this.stxleapply_sales.AmountPoint = 3;
-            this.stxleapply_sales.CurrentRowIndex = 0F;
+            this.stxleapply_sales.CurrentRowIndex = 0;
             this.stxleapply_sales.DateFormatString = null;
             this.stxleapply_sales.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_sales.DropDownHeight = 1;
@@ -808,7 +808,7 @@ namespace tsLeapplyUI
             // stxleapply_facturer
             // 
             this.stxleapply_facturer.AmountPoint = 3;
-            this.stxleapply_facturer.CurrentRowIndex = 0F;
+            this.stxleapply_facturer.CurrentRowIndex = 0;
             this.stxleapply_facturer.DateFormatString = null;
             this.stxleapply_facturer.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_facturer.DropDownHeight = 1;
@@ -846,7 +846,7 @@ namespace tsLeapplyUI
             // stxleapply_model
             // 
             this.stxleapply_model.AmountPoint = 3;
-            this.stxleapply_model.CurrentRowIndex = 0F;
+            this.stxleapply_model.CurrentRowIndex = 0;
             this.stxleapply_model.DateFormatString = null;
             this.stxleapply_model.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_model.DropDownHeight = 1;
@@ -884,7 +884,7 @@ namespace tsLeapplyUI
             // stxleapply_type
             // 
             this.stxleapply_type.AmountPoint = 3;
-            this.stxleapply_type.CurrentRowIndex = 0F;
+            this.stxleapply_type.CurrentRowIndex = 0;
             this.stxleapply_type.DateFormatString = null;
             this.stxleapply_type.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_type.DropDownHeight = 1;
@@ -922,7 +922,7 @@ namespace tsLeapplyUI
             // stxleapply_machine
             // 
             this.stxleapply_machine.AmountPoint = 3;
-            this.stxleapply_machine.CurrentRowIndex = 0F;
+            this.stxleapply_machine.CurrentRowIndex = 0;
             this.stxleapply_machine.DateFormatString = null;
             this.stxleapply_machine.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_machine.DropDownHeight = 1;
@@ -1496,7 +1496,7 @@ namespace tsLeapplyUI
             // stxleapply_partper
             // 
             this.stxleapply_partper.AmountPoint = 3;
-            this.stxleapply_partper.CurrentRowIndex = 0F;
+            this.stxleapply_partper.CurrentRowIndex = 0;
             this.stxleapply_partper.DateFormatString = null;
             this.stxleapply_partper.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_partper.DropDownHeight = 1;
@@ -1568,7 +1568,7 @@ namespace tsLeapplyUI
             // stxleapply_manager
             // 
             this.stxleapply_manager.AmountPoint = 3;
-            this.stxleapply_manager.CurrentRowIndex = 0F;
+            this.stxleapply_manager.CurrentRowIndex = 0;
             this.stxleapply_manager.DateFormatString = null;
             this.stxleapply_manager.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_manager.DropDownHeight = 1;
@@ -1622,7 +1622,7 @@ namespace tsLeapplyUI
             // stxleapply_itemger
             // 
             this.stxleapply_itemger.AmountPoint = 3;
-            this.stxleapply_itemger.CurrentRowIndex = 0F;
+            this.stxleapply_itemger.CurrentRowIndex = 0;
             this.stxleapply_itemger.DateFormatString = null;
             this.stxleapply_itemger.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_itemger.DropDownHeight = 1;
@@ -1676,7 +1676,7 @@ namespace tsLeapplyUI
             // stxleapply_accdit
             // 
             this.stxleapply_accdit.AmountPoint = 3;
-            this.stxleapply_accdit.CurrentRowIndex = 0F;
+            this.stxleapply_accdit.CurrentRowIndex = 0;
             this.stxleapply_accdit.DateFormatString = null;
             this.stxleapply_accdit.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_accdit.DropDownHeight = 1;
@@ -1748,7 +1748,7 @@ namespace tsLeapplyUI
             // stxleapply_accout
             // 
             this.stxleapply_accout.AmountPoint = 3;
-            this.stxleapply_accout.CurrentRowIndex = 0F;
+            this.stxleapply_accout.CurrentRowIndex = 0;
             this.stxleapply_accout.DateFormatString = null;
             this.stxleapply_accout.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_accout.DropDownHeight = 1;
@@ -1820,7 +1820,7 @@ namespace tsLeapplyUI
             // stxleapply_busdepart
             // 
             this.stxleapply_busdepart.AmountPoint = 3;
-            this.stxleapply_busdepart.CurrentRowIndex = 0F;
+            this.stxleapply_busdepart.CurrentRowIndex = 0;
             this.stxleapply_busdepart.DateFormatString = null;
             this.stxleapply_busdepart.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_busdepart.DropDownHeight = 1;
@@ -1892,7 +1892,7 @@ namespace tsLeapplyUI
             // stxleapply_setmenber
             // 
             this.stxleapply_setmenber.AmountPoint = 3;
-            this.stxleapply_setmenber.CurrentRowIndex = 0F;
+            this.stxleapply_setmenber.CurrentRowIndex = 0;
             this.stxleapply_setmenber.DateFormatString = null;
             this.stxleapply_setmenber.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.stxleapply_setmenber.DropDownHeight = 1;
