@@ -395,7 +395,7 @@ namespace tsLeapplyUI
 
         private void frmD18000400_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing in add, browse or change state asks for confirmation; No cancels the close,
+            // Closing in add, copy or change state asks for confirmation; No cancels the close,
             // and in any other state the form closes without asking.
             if (ToolState == clsToolOpt.tsToolButEnum.tsAdd || ToolState == clsToolOpt.tsToolButEnum.tsBrow || ToolState == clsToolOpt.tsToolButEnum.tsChanged)
             {

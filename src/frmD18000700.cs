@@ -2790,7 +2790,7 @@ namespace tsLeapplyUI
         //离开
         private void frmD18000700_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The prompt appears only in the add, change or browse tool states. In the approved
+            // The prompt appears only in the add, change or copy tool states. In the approved
             // tool state the form closes without asking.
             if (base.ToolState == clsToolOpt.tsToolButEnum.add
                 || base.ToolState == clsToolOpt.tsToolButEnum.changed

@@ -505,7 +505,7 @@ namespace tsLeapplyUI
         /// </summary>
         private void frmD18000900_Resize(object sender, System.EventArgs e)
         {
-           
+            SetLabelTitleLeft();
         }
         /// <summary>
         /// 子程序名称：frmD18000900_SHOWN()

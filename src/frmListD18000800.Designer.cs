@@ -886,6 +886,7 @@ namespace tsLeapplyUI
             Load += new System.EventHandler(frmListD18000800_Load);
             Activated += new System.EventHandler(frmListD18000800_Activated);
             Resize += new System.EventHandler(frmListD18000800_Resize);
+            FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmListD18000800_FormClosing);
             KeyDown += new System.Windows.Forms.KeyEventHandler(frmListD18000800_KeyDown);
             Controls.SetChildIndex(tlsTs, 0);
             Controls.SetChildIndex(picTitle, 0);

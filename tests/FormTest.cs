@@ -74,8 +74,17 @@ public abstract class FormTest : IDisposable
         }
     }
 
+    /// <summary>A request of contract conno in this month, financed (sale way 2), refunds 5300, debts 21000.</summary>
+    protected static void AddRequest(string id, string no, string conno, int state, double tolrefund = 5300)
+    {
+        Exec("Insert Into leapply (leapply_idno,leapply_no,leapply_conno,leapply_ctno,leapply_machine,leapply_facturer,leapply_saleway,leapply_margin,"
+            + "leapply_leftrisk,leapply_tolrefund,leapply_owehead,leapply_owecompany,leapply_owetotal,leapply_totmoney,leapply_ret,leapply_state,leapply_applidate)"
+            + " Values (@p0,@p1,@p2,'C01','J001','F01',2,5000,300,@p3,1000,20000,21000,@p3-21000,1,@p4,@p5)",
+            id, no, conno, tolrefund, state, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+    }
+
     /// <summary>Opens a form as the start does: FrmID, employee and, for one contract, its number.</summary>
-    protected static Form Open(params string[] args)
+    protected Form Open(params string[] args)
     {
         string err = "0";
         Form frm = tsLeapplyUI.Program.OpenForm(args, ref err);
@@ -85,13 +94,17 @@ public abstract class FormTest : IDisposable
         return frm;
     }
 
-    protected static void Pump()
+    protected void Pump()
     {
+        if (mblnInDialog) return;
         for (int i = 0; i < 10; i++)
         {
             Application.DoEvents();
             Thread.Sleep(5);
         }
+        Exception ex = mexDialog;
+        mexDialog = null;
+        if (ex != null) throw new Exception("in a dialog: " + ex.Message, ex);
     }
 
     /// <summary>A control of the form by its designer name.</summary>
@@ -106,7 +119,7 @@ public abstract class FormTest : IDisposable
     }
 
     /// <summary>Clicks the toolbar button with this tag, as a user does: only when it is enabled.</summary>
-    protected static void Click(Form frm, string tag)
+    protected void Click(Form frm, string tag)
     {
         ToolStripItem item = Button(frm, tag);
         Assert.True(item.Enabled, "button " + tag + " is disabled");
@@ -115,21 +128,24 @@ public abstract class FormTest : IDisposable
         Pump();
     }
 
-    protected static void Key(Form frm, Keys key)
+    protected void Key(Form frm, Keys key)
     {
         typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { new KeyEventArgs(key) });
         Pump();
     }
 
     /// <summary>Clicks a control (a long-text box, a button).</summary>
-    protected static void ClickOn(Control ctl)
+    protected void ClickOn(Control ctl)
     {
         typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctl, new object[] { EventArgs.Empty });
         Pump();
     }
 
-    /// <summary>Acts on the next modal dialog of type T once it is shown.</summary>
-    protected static void OnDialog<T>(Action<T> act) where T : Form
+    private Exception mexDialog;
+    private bool mblnInDialog;
+
+    /// <summary>Acts on the next modal dialog of type T once it is shown; a failure closes it and is thrown by Pump.</summary>
+    protected void OnDialog<T>(Action<T> act) where T : Form
     {
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
         timer.Tick += (s, e) =>
@@ -138,7 +154,17 @@ public abstract class FormTest : IDisposable
             if (dlg == null) return;
             timer.Stop();
             timer.Dispose();
-            act(dlg);
+            try
+            {
+                mblnInDialog = true;
+                act(dlg);
+            }
+            catch (Exception ex)
+            {
+                mexDialog = ex;
+                dlg.Dispose();
+            }
+            mblnInDialog = false;
         };
         timer.Start();
     }
