@@ -43,27 +43,35 @@ namespace tsSelectText
         public bool Spacious { get; set; }
 
         /// <summary>
-        /// 下拉时按条件及已输入的文字查询资料
+        /// 按条件及已输入的文字查询资料,作为下拉列表
         /// </summary>
+        private void LoadRows()
+        {
+            if (mstrTable.Length <= 0) return;
+            string strErr = "0";
+            string strText = Text;
+            string strWhere = (Where ?? "").Trim().Length > 0 ? Where + " and " : " Where ";
+            DataTable dtbl = new DataTable();
+            clsOperationalData.OpenSqlTable("Select " + mstrColumns + " From " + mstrTable + strWhere
+                + "(" + mstrTextColumn + " like @p0 or " + mstrValueColumn + " like @p0) " + Orderby, ref dtbl, ref strErr, 0, "%" + strText.Trim() + "%");
+            if (strErr != "0") return;
+            DtblData = dtbl;
+            Items.Clear();
+            foreach (DataRow row in dtbl.Rows) Items.Add(row[mstrTextColumn].ToString());
+            DropDownHeight = Math.Max(1, Math.Min(dtbl.Rows.Count, 10)) * ItemHeight + 2;
+            Text = strText;
+            SelectionStart = strText.Length;
+        }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            LoadRows();
+            base.OnEnter(e);
+        }
+
         protected override void OnDropDown(EventArgs e)
         {
-            if (mstrTable.Length > 0)
-            {
-                string strErr = "0";
-                string strText = Text;
-                string strWhere = (Where ?? "").Trim().Length > 0 ? Where + " and " : " Where ";
-                DataTable dtbl = new DataTable();
-                clsOperationalData.OpenSqlTable("Select " + mstrColumns + " From " + mstrTable + strWhere
-                    + "(" + mstrTextColumn + " like @p0 or " + mstrValueColumn + " like @p0) " + Orderby, ref dtbl, ref strErr, 0, "%" + strText.Trim() + "%");
-                if (strErr == "0")
-                {
-                    DtblData = dtbl;
-                    Items.Clear();
-                    foreach (DataRow row in dtbl.Rows) Items.Add(row[mstrTextColumn].ToString());
-                    DropDownHeight = Math.Max(1, Math.Min(dtbl.Rows.Count, 10)) * ItemHeight + 2;
-                    Text = strText;
-                }
-            }
+            LoadRows();
             base.OnDropDown(e);
         }
 
@@ -97,6 +105,7 @@ namespace tsSelectText
         protected override void OnTextUpdate(EventArgs e)
         {
             Value = Text;
+            LoadRows();
             base.OnTextUpdate(e);
         }
     }
