@@ -134,6 +134,12 @@ public abstract class FormTest : IDisposable
         Pump();
     }
 
+    /// <summary>Opens a pick box's drop-down, as a click on its arrow does.</summary>
+    protected static void DropDown(ComboBox box)
+    {
+        typeof(ComboBox).GetMethod("OnDropDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+    }
+
     /// <summary>Clicks a control (a long-text box, a button).</summary>
     protected void ClickOn(Control ctl)
     {

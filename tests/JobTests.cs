@@ -129,7 +129,7 @@ public class JobTests : FormTest
         OnDialog<tsLeapplyUI.frmBrow>(dlg =>
         {
             tsSelectText.clsSelectText stx = Ctl<tsSelectText.clsSelectText>(dlg, "stxleapply_no");
-            typeof(ComboBox).GetMethod("OnDropDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(stx, new object[] { EventArgs.Empty });
+            DropDown(stx);
             picks = stx.DtblData.Rows.Count;
             Click(dlg, "g");
             Assert.True(dlg.Visible);

@@ -10,36 +10,23 @@ using Xunit;
 /// <summary>The rules, branches and error paths the jobs rest on, where a job's own test misses them.</summary>
 public class RuleTests : FormTest
 {
-    private class NumBox : tsNumTextBox.clsNumTextBox
+    [Fact]
+    public void AQuoteInTheContractNumberAndLettersInANumberBoxAreHarmless()
     {
-        public void Type(string keys)
+        Exec("Insert Into contract (contract_no,contract_customer,contract_machine,contract_buydate,contract_saleway) Values ('HT''03','C02','J003','2026-02-01 00:00:00',1)");
+        Form frm = Open("D18001000", "E01", "HT'03");
+        Assert.Equal("曹操", Ctl<Control>(frm, "stxleapply_ctno").Text);
+        TextBox margin = Ctl<TextBox>(frm, "ntxleapply_margin");
+        margin.Text = "";
+        foreach (char c in "-12a.5.x3")
         {
-            foreach (char c in keys)
-            {
-                KeyPressEventArgs e = new KeyPressEventArgs(c);
-                OnKeyPress(e);
-                if (!e.Handled) { Text += c; SelectionStart = Text.Length; }
-            }
+            KeyPressEventArgs e = new KeyPressEventArgs(c);
+            typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(margin, new object[] { e });
+            if (!e.Handled) margin.AppendText(c.ToString());
         }
-    }
-
-    [Fact]
-    public void PublicFunQuotesSqlAndGivesThisMonth()
-    {
-        Assert.Equal("O''Brien", clsPublicFun.ReplaceStr("O'Brien"));
-        DateTime start = clsPublicFun.GetMonthDateStart();
-        DateTime end = clsPublicFun.GetMonthDateEnd();
-        Assert.Equal(1, start.Day);
-        Assert.Equal(start.Month, end.Month);
-        Assert.Equal(1, end.AddDays(1).Day);
-    }
-
-    [Fact]
-    public void NumberBoxRefusesLettersAndASecondPoint()
-    {
-        NumBox box = new NumBox();
-        box.Type("-12a.5.x3");
-        Assert.Equal("-12.53", box.Value);
+        Assert.Equal("-12.53", margin.Text);
+        Click(frm, "f");
+        Assert.Equal("HT'03|-12.53", Value("Select leapply_conno||'|'||leapply_margin From leapply"));
     }
 
     [Fact]
@@ -83,6 +70,8 @@ public class RuleTests : FormTest
         Assert.Contains("leapply_applidate>='" + clsPublicFun.GetMonthDateStart().ToString("yyyy-MM-dd") + " 00:00:00'", where);
         Assert.Contains("leapply_applidate<='" + clsPublicFun.GetMonthDateEnd().ToString("yyyy-MM-dd") + " 23:59:59'", where);
         Assert.Equal(1, grid.RowCount);
+        Assert.Equal(1, Ctl<DateTimePicker>(frm, "dteleapply_applidate").Value.Day);
+        Assert.Equal(1, Ctl<DateTimePicker>(frm, "dteleapply_applidate1").Value.AddDays(1).Day);
 
         Ctl<DateTimePicker>(frm, "dteleapply_applidate").Value = clsPublicFun.GetMonthDateEnd().AddDays(1);
         Click(frm, "g");
@@ -138,7 +127,7 @@ public class RuleTests : FormTest
         {
             tsSelectText.clsSelectText stx = Ctl<tsSelectText.clsSelectText>(dlg, "stxleapply_no");
             stx.Text = stx.Value = "2026";
-            typeof(ComboBox).GetMethod("OnDropDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(stx, new object[] { EventArgs.Empty });
+            DropDown(stx);
             picks = stx.DtblData.Rows.Count;
             stx.Text = stx.Value = stx.Items[0].ToString();
             Click(dlg, "g");
