@@ -320,7 +320,7 @@ namespace tsSaveData
         /// </summary>
         internal List<string> GetReportLines()
         {
-            return mlstFields.Select(f => f.Caption + ": " + (f.Ctl is DateTimePicker && !((DateTimePicker)f.Ctl).Checked ? "" : f.Ctl.Text)).ToList();
+            return mlstFields.Select(f => f.Caption + ": " + (f.Ctl is DateTimePicker ? GetControlValue(f) : f.Ctl.Text)).ToList();
         }
 
         public void AddFieldValue(string pstrColumn, tsFieldType pType, object pobjValue)
