@@ -14,11 +14,7 @@ namespace tsLeapply
         /// </summary>
         public static string GetFieldValue(string pstrTable, string pstrField, string pstrWhere)
         {
-            string strInf = "0";
-            DataTable dtbl = new DataTable();
-            clsOperationalData.OpenSqlTable("Select " + pstrField + " From " + pstrTable + " " + pstrWhere, ref dtbl, ref strInf, 0);
-            if (strInf != "0") throw new Exception(strInf);
-            return dtbl.Rows.Count > 0 ? dtbl.Rows[0][0].ToString() : "";
+            return Convert.ToString(GetFirstValue("Select " + pstrField + " From " + pstrTable + " " + pstrWhere));
         }
 
         /// <summary>
@@ -60,11 +56,20 @@ namespace tsLeapply
 
         private static double GetSum(string pstrSql)
         {
+            object objSum = GetFirstValue(pstrSql);
+            return objSum is DBNull ? 0 : Convert.ToDouble(objSum);
+        }
+
+        /// <summary>
+        /// 查询结果第一笔的第一个栏位,没有资料时为 DBNull
+        /// </summary>
+        private static object GetFirstValue(string pstrSql, params object[] pobjValues)
+        {
             string strInf = "0";
             DataTable dtbl = new DataTable();
-            clsOperationalData.OpenSqlTable(pstrSql, ref dtbl, ref strInf, 0);
+            clsOperationalData.OpenSqlTable(pstrSql, ref dtbl, ref strInf, 0, pobjValues);
             if (strInf != "0") throw new Exception(strInf);
-            return dtbl.Rows.Count > 0 && !(dtbl.Rows[0][0] is DBNull) ? Convert.ToDouble(dtbl.Rows[0][0]) : 0;
+            return dtbl.Rows.Count > 0 ? dtbl.Rows[0][0] : DBNull.Value;
         }
 
         /// <summary>
@@ -82,11 +87,8 @@ namespace tsLeapply
         /// </summary>
         public static void GetleapplyId(ref string pstrFormId, string pstrContractNo)
         {
-            string strInf = "0";
-            DataTable dtbl = new DataTable();
-            clsOperationalData.OpenSqlTable("Select count(*) From [leapply] Where leapply_conno=@p0 and leapply_state<>3", ref dtbl, ref strInf, 0, pstrContractNo);
-            if (strInf != "0") throw new Exception(strInf);
-            pstrFormId = Convert.ToInt32(dtbl.Rows[0][0]) > 0 ? "D18000100" : "";
+            object objCount = GetFirstValue("Select count(*) From [leapply] Where leapply_conno=@p0 and leapply_state<>3", pstrContractNo);
+            pstrFormId = Convert.ToInt32(objCount) > 0 ? "D18000100" : "";
         }
     }
 }

@@ -376,15 +376,11 @@ namespace tsForm
         /// </summary>
         public string SetSelectParam(clsSelectText pstx, string pstrFrmID, string pstrTextColumn, string pstrValueColumn, string pstrWhere, string pstrOrderBy, bool pblnMulti, bool pblnInput)
         {
-            string strInf = "0";
-            DataTable dtbl = clsOperationalData.GetRegistry(pstrFrmID, ref strInf);
+            string strInf = ScreenCombinSQL(pstrFrmID, ref pstx.mstrSelect, "", "", DateFormatString);
             if (strInf != "0") return strInf;
             pstx.FrmID = pstrFrmID;
             pstx.Where = pstrWhere;
             pstx.Orderby = pstrOrderBy;
-            pstx.mstrTable = dtbl.Rows[0]["reg_table"].ToString();
-            pstx.mstrColumns = string.Join(",", dtbl.Rows.Cast<DataRow>().Select(r => r["reg_column"].ToString()));
-            pstx.SetTitle = string.Join(",", dtbl.Rows.Cast<DataRow>().Select(r => r["reg_caption"].ToString()));
             pstx.mstrTextColumn = pstrTextColumn;
             pstx.mstrValueColumn = pstrValueColumn;
             return strInf;

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using tsMultiColumnComboBoxEx;
 using tsNumTextBox;
 using tsOperationalData;
 using tsPublicFun;

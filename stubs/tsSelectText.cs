@@ -10,8 +10,7 @@ namespace tsSelectText
 {
     public class clsSelectText : ComboBox
     {
-        internal string mstrTable = "";
-        internal string mstrColumns = "";
+        internal string mstrSelect = "";
         internal string mstrTextColumn = "";
         internal string mstrValueColumn = "";
 
@@ -47,12 +46,12 @@ namespace tsSelectText
         /// </summary>
         private void LoadRows()
         {
-            if (mstrTable.Length <= 0) return;
+            if (mstrSelect.Length <= 0) return;
             string strErr = "0";
             string strText = Text;
             string strWhere = (Where ?? "").Trim().Length > 0 ? Where + " and " : " Where ";
             DataTable dtbl = new DataTable();
-            clsOperationalData.OpenSqlTable("Select " + mstrColumns + " From " + mstrTable + strWhere
+            clsOperationalData.OpenSqlTable(mstrSelect + strWhere
                 + "(" + mstrTextColumn + " like @p0 or " + mstrValueColumn + " like @p0) " + Orderby, ref dtbl, ref strErr, 0, "%" + strText.Trim() + "%");
             if (strErr != "0") return;
             DtblData = dtbl;
