@@ -997,6 +997,10 @@ namespace tsLeapplyUI
                 if (drt == DialogResult.Yes)
                 {
                     strInf = GetContractvalue(listWhere);
+                    if (strInf != "0")
+                    {
+                        tsPublicFun.clsPublicFun.MessageBoxShow(strInf, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
             catch (Exception sp)

@@ -63,6 +63,10 @@ public class JobTests : FormTest
         Assert.Equal("6000.00", Ctl<Control>(frm, "ntxleapply_margin").Text);
 
         Click(frm, "b");
+        Exec("Delete From contract");
+        Messages.Clear();
+        ClickOn(Ctl<Control>(frm, "butRe"));
+        Assert.Equal(2, Messages.Count);
         Answers.Enqueue(DialogResult.No);
         frm.Close();
         Pump();
