@@ -1024,7 +1024,11 @@ namespace tsLeapplyUI
                         // Switches to Add mode before filling the fields, because the total
                         // methods only recalculate in Add, Changed or Copy mode.
                         base.tlsTsItemClicked(tlsTs, "a");
-                        GetContractvalue(listWhere);
+                        strBack = GetContractvalue(listWhere);
+                        if (strBack != "0")
+                        {
+                            clsPublicFun.MessageBoxShow(strBack, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
                     }
                     else
                     {
@@ -1036,6 +1040,7 @@ namespace tsLeapplyUI
             catch (Exception ex)
             {
                 strBack = ex.Message;
+                clsPublicFun.MessageBoxShow(strBack, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1492,11 +1497,16 @@ namespace tsLeapplyUI
                 if (pdlgResult == DialogResult.Yes)
                 {
                     strBack = GetContractvalue(listWhere);
+                    if (strBack != "0")
+                    {
+                        clsPublicFun.MessageBoxShow(strBack, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
             catch (Exception ex)
             {
                 strBack = ex.Message;
+                clsPublicFun.MessageBoxShow(strBack, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -37,6 +37,10 @@ public class JobTests : FormTest
         frm = Open("D18001000", "E01", "HT001");
         Assert.Empty(Messages);
         Assert.Equal("20260101001", Ctl<Control>(frm, "txtleapply_no").Text);
+
+        Open("D18001000", "E01", "HT404");
+        Assert.Equal(new[] { "该合同还没有结算,是否结算？" }, Messages.Take(1));
+        Assert.Equal(2, Messages.Count);
     }
 
     [Fact]
