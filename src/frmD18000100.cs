@@ -568,8 +568,8 @@ namespace tsLeapplyUI
         /// </summary>
         private void frmD18000100_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsAdd || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsChanged
-                || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsInvalid)
+            if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Add || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Changed
+                || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Copy)
             {
                 DialogResult drt;
                 drt = tsPublicFun.clsPublicFun.MessageBoxShow("资料暂未保存，你是否决定放弃!",
@@ -676,7 +676,7 @@ namespace tsLeapplyUI
                     tlsTsInvalid.Enabled = false;
                     tlsTsApproval.Enabled = false;
                 }
-                if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsAdd || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsChanged || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsInvalid)
+                if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Add || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Changed || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Copy)
                 {
                     butRe.Enabled = true;
                 }
@@ -704,7 +704,7 @@ namespace tsLeapplyUI
                 double dblvalue;
 
 
-                if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsAdd || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsChanged || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsInvalid)
+                if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Add || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Changed || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Copy)
                 {
                     dblvalue = 0;
                     if (ntxleapply_owehead.Text.Trim().Length > 0)
@@ -785,7 +785,7 @@ namespace tsLeapplyUI
             try
             {
                 double dblvalue;
-                if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsAdd || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsChanged || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsInvalid)
+                if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Add || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Changed || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Copy)
                 {
                     dblvalue = 0;
                     if (ntxleapply_margin.Text.Trim().Length > 0)
@@ -932,7 +932,7 @@ namespace tsLeapplyUI
         {
             try
             {
-                if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsAdd || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsChanged || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsInvalid)
+                if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Add || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Changed || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Copy)
                 {
                     switch (cboleapply_saleway.SelectedIndex)
                     {
@@ -1020,7 +1020,7 @@ namespace tsLeapplyUI
             try
             {
                 tsEditFormUI.frmEditForm frmEditForm;
-                if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsAdd || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsChanged || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsInvalid)
+                if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Add || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Changed || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Copy)
                 {
                     // The rating summary editor opens only while editing and only once a contract
                     // number is present.
@@ -1057,7 +1057,7 @@ namespace tsLeapplyUI
                 frmEditForm = new tsEditFormUI.frmEditForm();
                 frmEditForm.Icon = this.Icon;
                 // The note editor always opens, but it is read-only outside add, change or void.
-                if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsAdd || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsChanged || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.TsInvalid)
+                if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Add || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Changed || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Copy)
                 {
                     frmEditForm.Editbln = true;
                 }

@@ -85,7 +85,7 @@ namespace tsLeapplyUI
 
                 // Set only after a successful approval. The state then drives which toolbar
                 // buttons the base form enables.
-                ToolState = clsToolOpt.tsToolButEnum.tsApproval;
+                ToolState = clsToolOpt.tsToolButEnum.Approval;
                 return err;
             }
             catch (Exception ex)
@@ -440,9 +440,9 @@ namespace tsLeapplyUI
             DialogResult Result = new DialogResult();
             // The prompt is shown only while a record is being added, changed or copied, which are
             // the states in which unsaved edits can exist.
-            if (ToolState == clsToolOpt.tsToolButEnum.tsAdd ||
-                ToolState == clsToolOpt.tsToolButEnum.tsChange ||
-                ToolState == clsToolOpt.tsToolButEnum.tsCopy
+            if (ToolState == clsToolOpt.tsToolButEnum.Add ||
+                ToolState == clsToolOpt.tsToolButEnum.Changed ||
+                ToolState == clsToolOpt.tsToolButEnum.Copy
                 )
             {
                 Result = clsPublicFun.MessageBoxShow("资料暂未保存，你是否决定放弃!", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2);

@@ -2367,7 +2367,7 @@ namespace tsLeapplyUI
                
                 // After a successful approval, the form is left in the Save state. FormClosing
                 // treats that state as unsaved and asks before closing.
-                ToolState = clsToolOpt.tsToolButEnum.tsToolBut_Save;//重设状态类型为保存
+                ToolState = clsToolOpt.tsToolButEnum.Approval;//重设状态类型为保存
 
                 return strErrMsg;
             }
@@ -2669,7 +2669,7 @@ namespace tsLeapplyUI
         {
             // The Save state is included here, so closing straight after an approval still asks
             // before the form is discarded.
-            if ((ToolState == clsToolOpt.tsToolButEnum.tsToolBut_Add) || (ToolState == clsToolOpt.tsToolButEnum.tsToolBut_Edit) || (ToolState == clsToolOpt.tsToolButEnum.tsToolBut_Save)) //如果当前是编辑或新增则要提示是否要放弃
+            if ((ToolState == clsToolOpt.tsToolButEnum.Add) || (ToolState == clsToolOpt.tsToolButEnum.Changed) || (ToolState == clsToolOpt.tsToolButEnum.Approval)) //如果当前是编辑或新增则要提示是否要放弃
             {
                 DialogResult PromptResult = tsPublicFun.clsPublicFun.MessageBoxShow("资料暂未保存，你是否决定放弃!", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2);
 

@@ -95,7 +95,7 @@ namespace tsLeapplyUI
                 }
                 // The tool state changes only after a successful base approval; a failed approval
                 // returns before this line and keeps the previous state.
-                ToolState = clsToolOpt.tsToolButEnum.tsApproval;
+                ToolState = clsToolOpt.tsToolButEnum.Approval;
                 return msgstr;
             }
             catch (Exception ex)
@@ -397,7 +397,7 @@ namespace tsLeapplyUI
         {
             // Closing in add, copy or change state asks for confirmation; No cancels the close,
             // and in any other state the form closes without asking.
-            if (ToolState == clsToolOpt.tsToolButEnum.tsAdd || ToolState == clsToolOpt.tsToolButEnum.tsBrow || ToolState == clsToolOpt.tsToolButEnum.tsChanged)
+            if (ToolState == clsToolOpt.tsToolButEnum.Add || ToolState == clsToolOpt.tsToolButEnum.Copy || ToolState == clsToolOpt.tsToolButEnum.Changed)
             {
                 DialogResult sn1 = tsPublicFun.clsPublicFun.MessageBoxShow("资料暂未保存，你是否决定放弃!", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2);
                 if (sn1 == DialogResult.Yes)

@@ -2359,7 +2359,7 @@ namespace tsLeapplyUI
 					this.dteleapply_ditaudate.Checked=false;
 					return r;
 				}
-				this.ToolState=tsToolOpt.clsToolOpt.tsToolButEnum.tsToolCloseBut;
+				this.ToolState=tsToolOpt.clsToolOpt.tsToolButEnum.Approval;
 				return r;				
 			}
 			catch (Exception ex)
@@ -2658,8 +2658,8 @@ namespace tsLeapplyUI
 			System.Windows.Forms.DialogResult tslbr;
 			// Only add, change and delete modes hold unsaved edits; other tool states close
 			// without asking.
-			if(this.ToolState==tsToolOpt.clsToolOpt.tsToolButEnum.tsToolAddBut || this.ToolState==tsToolOpt.clsToolOpt.tsToolButEnum.tsToolChangedBut
-				||this.ToolState==tsToolOpt.clsToolOpt.tsToolButEnum.tsToolDeleBut)
+			if(this.ToolState==tsToolOpt.clsToolOpt.tsToolButEnum.Add || this.ToolState==tsToolOpt.clsToolOpt.tsToolButEnum.Changed
+				||this.ToolState==tsToolOpt.clsToolOpt.tsToolButEnum.Copy)
 			{
 				// The default button is No, so pressing Enter keeps the form open instead of
 				// throwing the edits away.

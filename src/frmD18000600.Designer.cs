@@ -2356,7 +2356,7 @@ namespace tsLeapplyUI
                     cboleapply_state.SelectedIndex = 1;
                     return calcValue;
                 }
-                ToolState = tsToolOpt.clsToolOpt.tsToolButEnum.tsToolApprovalState; 
+                ToolState = tsToolOpt.clsToolOpt.tsToolButEnum.Approval; 
                 return calcValue;
             }
             catch (System.Exception ex)
@@ -2776,9 +2776,9 @@ namespace tsLeapplyUI
         {
             DialogResult  MyDia;
             //编辑时未保存。
-            if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.tsToolEditAddState
-                || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.tsToolEditChangState
-                || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.tsToolEditApproveState)
+            if (ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Add
+                || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Changed
+                || ToolState == tsToolOpt.clsToolOpt.tsToolButEnum.Copy)
             {
                 MyDia = tsPublicFun.clsPublicFun.MessageBoxShow("资料暂未保存，你是否决定放弃!", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk,MessageBoxDefaultButton.Button2);
                 if (MyDia == DialogResult.Yes)

@@ -2350,7 +2350,7 @@ namespace tsLeapplyUI
                 }
                 // The tool state changes only after a successful base approval. The form then
                 // leaves its approval mode only when the whole chain returned "0".
-                base.ToolState = tsToolOpt.clsToolOpt.tsToolButEnum.approvalclick;
+                base.ToolState = tsToolOpt.clsToolOpt.tsToolButEnum.Approval;
                 return StrErr;
             }
             catch (Exception Err)
@@ -2792,9 +2792,9 @@ namespace tsLeapplyUI
         {
             // The prompt appears only in the add, change or copy tool states. In the approved
             // tool state the form closes without asking.
-            if (base.ToolState == clsToolOpt.tsToolButEnum.add
-                || base.ToolState == clsToolOpt.tsToolButEnum.changed
-                || base.ToolState == clsToolOpt.tsToolButEnum.brow)
+            if (base.ToolState == clsToolOpt.tsToolButEnum.Add
+                || base.ToolState == clsToolOpt.tsToolButEnum.Changed
+                || base.ToolState == clsToolOpt.tsToolButEnum.Copy)
             {
                 //放弃
                 DialogResult paraDR = clsPublicFun.MessageBoxShow("资料暂未保存，你是否决定放弃!",

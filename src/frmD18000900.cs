@@ -102,7 +102,7 @@ namespace tsLeapplyUI
                 }
 
                 // 审批成功后，界面状态切换到审批状态
-                ToolState = clsToolOpt.tsToolButEnum.Invalid_State;
+                ToolState = clsToolOpt.tsToolButEnum.Approval;
 
                 return mMsg;
             }
@@ -428,7 +428,7 @@ namespace tsLeapplyUI
         {
             // Only Add, Changed and Delete states hold unsaved input; in any other state the form
             // closes without asking.
-            if (ToolState == clsToolOpt.tsToolButEnum.Add_State || ToolState == clsToolOpt.tsToolButEnum.Changed_State || ToolState == clsToolOpt.tsToolButEnum.Delete_State)
+            if (ToolState == clsToolOpt.tsToolButEnum.Add || ToolState == clsToolOpt.tsToolButEnum.Changed || ToolState == clsToolOpt.tsToolButEnum.Copy)
             {
                 // The default button is No, so pressing Enter keeps the form open and the edit
                 // alive.
