@@ -228,7 +228,7 @@ namespace tsLeapplyUI
                 ntxleapply_iphone, "like", "", "", "", null, 0, 0, "", lblleapply_iphone, "联系电话", 3, 0, 0);
                 mSaveData.AddFields("leapply_applidate", clsSaveData.tsFieldType.tsString,
                 dteleapply_applidate, "=", "", "", "", null, 0, 0, "", lblleapply_applidate, "申请日期", 4, 0, 0);
-                mSaveData.AddFields("leapply_reason", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_reason", clsSaveData.tsFieldType.tsNum,
                 cboleapply_reason, "=", "", "", "", null, 0, 1, 0, lblleapply_reason, "申请事由", 5, 0, 1);
                 mSaveData.AddFields("leapply_ctno", clsSaveData.tsFieldType.tsString,
                 stxleapply_ctno, "=", "customer", "customer_no", "customer_name", null, 0, 0, "", lblleapply_ctno, "客户名称", 6, 0, 1);
@@ -246,43 +246,43 @@ namespace tsLeapplyUI
                 stxleapply_machine, "=", "", "", "", null, 0, 0, "", lblleapply_machine, "机号", 12, 0, 0);
                 mSaveData.AddFields("leapply_buydate", clsSaveData.tsFieldType.tsString,
                 dteleapply_buydate, "=", "", "", "", null, 0, 0, "", lblleapply_buydate, "购机日期", 13, 0, 0);
-                mSaveData.AddFields("leapply_price", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_price", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_price, "=", "", "", "", null, 0, 0, 0, lblleapply_price, "销售价格", 14, AmountPoint, 1);
-                mSaveData.AddFields("leapply_saleway", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_saleway", clsSaveData.tsFieldType.tsNum,
                 cboleapply_saleway, "=", "", "", "", null, 0, 0, -1, lblleapply_saleway, "销售方式", 15, 0, 1);
-                mSaveData.AddFields("leapply_term", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_term", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_term, "=", "", "", "", null, 0, 0, 0, lblleapply_term, "期限", 16, 0, 1);
-                mSaveData.AddFields("leapply_margin", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_margin", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_margin, "=", "", "", "", null, 0, 1, 0, lblleapply_margin, "保证金", 17, AmountPoint, 1);
-                mSaveData.AddFields("leapply_leftrisk", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_leftrisk", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_leftrisk, "=", "", "", "", null, 0, 1, 0, lblleapply_leftrisk, "余机车险", 18, AmountPoint, 1);
-                mSaveData.AddFields("leapply_elrefund", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_elrefund", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_elrefund, "=", "", "", "", null, 0, 1, 0, lblleapply_elrefund, "其他应退款", 19, AmountPoint, 1);
-                mSaveData.AddFields("leapply_tolrefund", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_tolrefund", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_tolrefund, "=", "", "", "", null, 0, 0, 0, lblleapply_tolrefund, "应退款合计", 20, AmountPoint, 1);
-                mSaveData.AddFields("leapply_owehead", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_owehead", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_owehead, "=", "", "", "", null, 0, 1, 0, lblleapply_owehead, "欠首付款", 21, AmountPoint, 1);
-                mSaveData.AddFields("leapply_owebank", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_owebank", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_owebank, "=", "", "", "", null, 0, 1, 0, lblleapply_owebank, "欠银行款", 22, AmountPoint, 1);
-                mSaveData.AddFields("leapply_owecompany", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_owecompany", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_owecompany, "=", "", "", "", null, 0, 1, 0, lblleapply_owecompany, "欠融资公司款", 23, AmountPoint, 1);
-                mSaveData.AddFields("leapply_owedamage", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_owedamage", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_owedamage, "=", "", "", "", null, 0, 1, 0, lblleapply_owedamage, "欠融资公司违约金", 24, AmountPoint, 1);
-                mSaveData.AddFields("leapply_owemonthagent", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_owemonthagent", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_owemonthagent, "=", "", "", "", null, 0, 1, 0, lblleapply_owemonthagent, "欠代垫月供款", 25, AmountPoint, 1);
-                mSaveData.AddFields("leapply_oweacces", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_oweacces", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_oweacces, "=", "", "", "", null, 0, 1, 0, lblleapply_oweacces, "欠配件款", 26, AmountPoint, 1);
-                mSaveData.AddFields("leapply_owecpcost", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_owecpcost", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_owecpcost, "=", "", "", "", null, 0, 1, 0, lblleapply_owecpcost, "资金占用费", 27, AmountPoint, 1);
-                mSaveData.AddFields("leapply_othercost", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_othercost", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_othercost, "=", "", "", "", null, 0, 1, 0, lblleapply_othercost, "欠其他费用", 28, AmountPoint, 1);
-                mSaveData.AddFields("leapply_owetotal", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_owetotal", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_owetotal, "=", "", "", "", null, 0, 0, 0, lblleapply_owetotal, "客户欠款合计", 29, AmountPoint, 1);
-                mSaveData.AddFields("leapply_ret", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_ret", clsSaveData.tsFieldType.tsNum,
                 cboleapply_ret, "=", "", "", "", null, 0, 0, 0, lblleapply_ret, "欠退", 30, 0, 1);
-                mSaveData.AddFields("leapply_totmoney", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_totmoney", clsSaveData.tsFieldType.tsNum,
                 ntxleapply_totmoney, "=", "", "", "", null, 0, 0, 0, lblleapply_totmoney, "实际欠退总金额", 31, AmountPoint, 1);
-                mSaveData.AddFields("leapply_leveleval", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_leveleval", clsSaveData.tsFieldType.tsNum,
                 cboleapply_leveleval, "=", "", "", "", null, 0, 1, 0, lblleapply_leveleval, "等级评定", 32, 0, 1);
                 mSaveData.AddFields("leapply_levelderi", clsSaveData.tsFieldType.tsString,
                 txtleapply_levelderi, "like", "", "", "", null, 0, 1, "", lblleapply_levelderi, "等级评定概述", 33, 0, 0);
@@ -329,7 +329,7 @@ namespace tsLeapplyUI
                 dteleapply_manaaudate, "=", "", "", "", null, 0, 0, "", lblleapply_manaaudate, "审核日期", 52, 0, 0);
                 // The state field also drives SetButEnable through the combo box's selected index,
                 // so the order of the code rows loaded for it matters.
-                mSaveData.AddFields("leapply_state", clsSaveData.tsFieldType.tsInteger,
+                mSaveData.AddFields("leapply_state", clsSaveData.tsFieldType.tsNum,
                 cboleapply_state, "=", "", "", "", null, 0, 0, 0, lblleapply_state, "当前状态", 53, 0, 1);
                 mSaveData.AddFields("leapply_note", clsSaveData.tsFieldType.tsString,
                 txtleapply_note, "like", "", "", "", null, 0, 1, "", lblleapply_note, "备注", 54, 0, 0);

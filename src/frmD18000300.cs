@@ -2513,21 +2513,21 @@ namespace tsLeapplyUI
                 // AmountPoint argument sets the decimal places for money fields. Lookup fields
                 // give a table, a key column and a name column, for example
                 // employe/employe_no/employe_name.
-                mSaveData.AddFields("leapply_idno", clsSaveData.tsFieldType.tsChar, txtleapply_idno, "like", "", "", "", null, 1, 0, "", lblleapply_idno, "idno", 100, 0, 0);
-                mSaveData.AddFields("leapply_no", clsSaveData.tsFieldType.tsChar, txtleapply_no, "like", "", "", "", null, 1, 0, "", lblleapply_no, "单号", 0, 0, 0);
-                mSaveData.AddFields("leapply_conno", clsSaveData.tsFieldType.tsChar, txtleapply_conno, "like", "", "", "", null, 1, 0, "", lblleapply_conno, "合同单号", 1, 0, 0);
-                mSaveData.AddFields("leapply_applier", clsSaveData.tsFieldType.tsChar, stxleapply_applier, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_applier, "申请人", 2, 0, 1);
-                mSaveData.AddFields("leapply_iphone", clsSaveData.tsFieldType.tsChar, ntxleapply_iphone, "like", "", "", "", null, 0, 0, "", lblleapply_iphone, "联系电话", 3, 0, 0);
-                mSaveData.AddFields("leapply_applidate", clsSaveData.tsFieldType.tsChar, dteleapply_applidate, "=", "", "", "", null, 0, 0, "", lblleapply_applidate, "申请日期", 4, 0, 0);
+                mSaveData.AddFields("leapply_idno", clsSaveData.tsFieldType.tsString, txtleapply_idno, "like", "", "", "", null, 1, 0, "", lblleapply_idno, "idno", 100, 0, 0);
+                mSaveData.AddFields("leapply_no", clsSaveData.tsFieldType.tsString, txtleapply_no, "like", "", "", "", null, 1, 0, "", lblleapply_no, "单号", 0, 0, 0);
+                mSaveData.AddFields("leapply_conno", clsSaveData.tsFieldType.tsString, txtleapply_conno, "like", "", "", "", null, 1, 0, "", lblleapply_conno, "合同单号", 1, 0, 0);
+                mSaveData.AddFields("leapply_applier", clsSaveData.tsFieldType.tsString, stxleapply_applier, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_applier, "申请人", 2, 0, 1);
+                mSaveData.AddFields("leapply_iphone", clsSaveData.tsFieldType.tsString, ntxleapply_iphone, "like", "", "", "", null, 0, 0, "", lblleapply_iphone, "联系电话", 3, 0, 0);
+                mSaveData.AddFields("leapply_applidate", clsSaveData.tsFieldType.tsString, dteleapply_applidate, "=", "", "", "", null, 0, 0, "", lblleapply_applidate, "申请日期", 4, 0, 0);
                 mSaveData.AddFields("leapply_reason", clsSaveData.tsFieldType.tsNum, cboleapply_reason, "=", "", "", "", null, 0, 1, 0, lblleapply_reason, "申请事由", 5, 0, 1);
-                mSaveData.AddFields("leapply_ctno", clsSaveData.tsFieldType.tsChar, stxleapply_ctno, "=", "customer", "customer_no", "customer_name", null, 0, 0, "", lblleapply_ctno, "客户名称", 6, 0, 1);
-                mSaveData.AddFields("leapply_phones", clsSaveData.tsFieldType.tsChar, ntxleapply_phones, "like", "", "", "", null, 0, 0, "", lblleapply_phones, "联系电话", 7, 0, 0);
-                mSaveData.AddFields("leapply_sales", clsSaveData.tsFieldType.tsChar, stxleapply_sales, "=", "busine", "busine_no", "busine_name", null, 0, 0, "", lblleapply_sales, "营业部", 8, 0, 1);
-                mSaveData.AddFields("leapply_facturer", clsSaveData.tsFieldType.tsChar, stxleapply_facturer, "=", "factory", "factory_no", "factory_name", null, 0, 0, "", lblleapply_facturer, "生产厂家", 9, 0, 1);
-                mSaveData.AddFields("leapply_model", clsSaveData.tsFieldType.tsChar, stxleapply_model, "=", "emginetype", "emginetype_no", "emginetype_name", null, 0, 0, "", lblleapply_model, "机种", 10, 0, 1);
-                mSaveData.AddFields("leapply_type", clsSaveData.tsFieldType.tsChar, stxleapply_type, "=", "type", "type_no", "type_name", null, 0, 0, "", lblleapply_type, "机型", 11, 0, 1);
-                mSaveData.AddFields("leapply_machine", clsSaveData.tsFieldType.tsChar, stxleapply_machine, "=", "", "", "", null, 0, 0, "", lblleapply_machine, "机号", 12, 0, 0);
-                mSaveData.AddFields("leapply_buydate", clsSaveData.tsFieldType.tsChar, dteleapply_buydate, "=", "", "", "", null, 0, 0, "", lblleapply_buydate, "购机日期", 13, 0, 0);
+                mSaveData.AddFields("leapply_ctno", clsSaveData.tsFieldType.tsString, stxleapply_ctno, "=", "customer", "customer_no", "customer_name", null, 0, 0, "", lblleapply_ctno, "客户名称", 6, 0, 1);
+                mSaveData.AddFields("leapply_phones", clsSaveData.tsFieldType.tsString, ntxleapply_phones, "like", "", "", "", null, 0, 0, "", lblleapply_phones, "联系电话", 7, 0, 0);
+                mSaveData.AddFields("leapply_sales", clsSaveData.tsFieldType.tsString, stxleapply_sales, "=", "busine", "busine_no", "busine_name", null, 0, 0, "", lblleapply_sales, "营业部", 8, 0, 1);
+                mSaveData.AddFields("leapply_facturer", clsSaveData.tsFieldType.tsString, stxleapply_facturer, "=", "factory", "factory_no", "factory_name", null, 0, 0, "", lblleapply_facturer, "生产厂家", 9, 0, 1);
+                mSaveData.AddFields("leapply_model", clsSaveData.tsFieldType.tsString, stxleapply_model, "=", "emginetype", "emginetype_no", "emginetype_name", null, 0, 0, "", lblleapply_model, "机种", 10, 0, 1);
+                mSaveData.AddFields("leapply_type", clsSaveData.tsFieldType.tsString, stxleapply_type, "=", "type", "type_no", "type_name", null, 0, 0, "", lblleapply_type, "机型", 11, 0, 1);
+                mSaveData.AddFields("leapply_machine", clsSaveData.tsFieldType.tsString, stxleapply_machine, "=", "", "", "", null, 0, 0, "", lblleapply_machine, "机号", 12, 0, 0);
+                mSaveData.AddFields("leapply_buydate", clsSaveData.tsFieldType.tsString, dteleapply_buydate, "=", "", "", "", null, 0, 0, "", lblleapply_buydate, "购机日期", 13, 0, 0);
 
                 mSaveData.AddFields("leapply_price", clsSaveData.tsFieldType.tsNum, ntxleapply_price, "=", "", "", "", null, 0, 0, 0, lblleapply_price, "销售价格", 14, AmountPoint, 1);
                 // This is the only combo whose default is -1 instead of 0.
@@ -2549,28 +2549,28 @@ namespace tsLeapplyUI
                 mSaveData.AddFields("leapply_ret", clsSaveData.tsFieldType.tsNum, cboleapply_ret, "=", "", "", "", null, 0, 0, 0, lblleapply_ret, "欠退", 30, 0, 1);
                 mSaveData.AddFields("leapply_totmoney", clsSaveData.tsFieldType.tsNum, ntxleapply_totmoney, "=", "", "", "", null, 0, 0, 0, lblleapply_totmoney, "实际欠退总金额", 31, AmountPoint, 1);
                 mSaveData.AddFields("leapply_leveleval", clsSaveData.tsFieldType.tsNum, cboleapply_leveleval, "=", "", "", "", null, 0, 1, 0, lblleapply_leveleval, "等级评定", 32, 0, 1);
-                mSaveData.AddFields("leapply_levelderi", clsSaveData.tsFieldType.tsChar, txtleapply_levelderi, "like", "", "", "", null, 0, 1, "", lblleapply_levelderi, "等级评定概述", 33, 0, 0);
-                mSaveData.AddFields("leapply_setmenber", clsSaveData.tsFieldType.tsChar, stxleapply_setmenber, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_setmenber, "结算经办员", 34, 0, 1);
-                mSaveData.AddFields("leapply_auditdate", clsSaveData.tsFieldType.tsChar, dteleapply_auditdate, "=", "", "", "", null, 0, 0, "", lblleapply_auditdate, "审核日期", 35, 0, 0);
-                mSaveData.AddFields("leapply_auditopion", clsSaveData.tsFieldType.tsChar, txtleapply_auditopion, "like", "", "", "", null, 0, 1, "", lblleapply_auditopion, "审核意见", 36, 0, 0);
-                mSaveData.AddFields("leapply_partper", clsSaveData.tsFieldType.tsChar, stxleapply_partper, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_partper, "配件部", 37, 0, 1);
-                mSaveData.AddFields("leapply_partdate", clsSaveData.tsFieldType.tsChar, dteleapply_partdate, "=", "", "", "", null, 0, 0, "", lblleapply_partdate, "审核日期", 38, 0, 0);
-                mSaveData.AddFields("leapply_parttext", clsSaveData.tsFieldType.tsChar, txtleapply_parttext, "like", "", "", "", null, 0, 1, "", lblleapply_parttext, "审核意见", 39, 0, 0);
-                mSaveData.AddFields("leapply_busdepart", clsSaveData.tsFieldType.tsChar, stxleapply_busdepart, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_busdepart, "业务部", 40, 0, 1);
-                mSaveData.AddFields("leapply_busauditdate", clsSaveData.tsFieldType.tsChar, dteleapply_busauditdate, "=", "", "", "", null, 0, 0, "", lblleapply_busauditdate, "审核日期", 41, 0, 0);
-                mSaveData.AddFields("leapply_busauditop", clsSaveData.tsFieldType.tsChar, txtleapply_busauditop, "like", "", "", "", null, 0, 1, "", lblleapply_busauditop, "审核意见", 42, 0, 0);
-                mSaveData.AddFields("leapply_accout", clsSaveData.tsFieldType.tsChar, stxleapply_accout, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_accout, "财务中心会计", 43, 0, 1);
-                mSaveData.AddFields("leapply_accauditdate", clsSaveData.tsFieldType.tsChar, dteleapply_accauditdate, "=", "", "", "", null, 0, 0, "", lblleapply_accauditdate, "审核日期", 44, 0, 0);
-                mSaveData.AddFields("leapply_auutopin", clsSaveData.tsFieldType.tsChar, txtleapply_auutopin, "like", "", "", "", null, 0, 1, "", lblleapply_auutopin, "审核意见", 45, 0, 0);
-                mSaveData.AddFields("leapply_accdit", clsSaveData.tsFieldType.tsChar, stxleapply_accdit, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_accdit, "财务中心总监", 46, 0, 1);
-                mSaveData.AddFields("leapply_ditaudate", clsSaveData.tsFieldType.tsChar, dteleapply_ditaudate, "=", "", "", "", null, 0, 0, "", lblleapply_ditaudate, "审核日期", 47, 0, 0);
-                mSaveData.AddFields("leapply_ditopion", clsSaveData.tsFieldType.tsChar, txtleapply_ditopion, "like", "", "", "", null, 0, 1, "", lblleapply_ditopion, "审核意见", 48, 0, 0);
-                mSaveData.AddFields("leapply_itemger", clsSaveData.tsFieldType.tsChar, stxleapply_itemger, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_itemger, "品牌经理", 49, 0, 1);
-                mSaveData.AddFields("leapply_itemdate", clsSaveData.tsFieldType.tsChar, dteleapply_itemdate, "=", "", "", "", null, 0, 0, "", lblleapply_itemdate, "审核日期", 50, 0, 0);
-                mSaveData.AddFields("leapply_manager", clsSaveData.tsFieldType.tsChar, stxleapply_manager, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_manager, "企业总经理", 51, 0, 1);
-                mSaveData.AddFields("leapply_manaaudate", clsSaveData.tsFieldType.tsChar, dteleapply_manaaudate, "=", "", "", "", null, 0, 0, "", lblleapply_manaaudate, "审核日期", 52, 0, 0);
+                mSaveData.AddFields("leapply_levelderi", clsSaveData.tsFieldType.tsString, txtleapply_levelderi, "like", "", "", "", null, 0, 1, "", lblleapply_levelderi, "等级评定概述", 33, 0, 0);
+                mSaveData.AddFields("leapply_setmenber", clsSaveData.tsFieldType.tsString, stxleapply_setmenber, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_setmenber, "结算经办员", 34, 0, 1);
+                mSaveData.AddFields("leapply_auditdate", clsSaveData.tsFieldType.tsString, dteleapply_auditdate, "=", "", "", "", null, 0, 0, "", lblleapply_auditdate, "审核日期", 35, 0, 0);
+                mSaveData.AddFields("leapply_auditopion", clsSaveData.tsFieldType.tsString, txtleapply_auditopion, "like", "", "", "", null, 0, 1, "", lblleapply_auditopion, "审核意见", 36, 0, 0);
+                mSaveData.AddFields("leapply_partper", clsSaveData.tsFieldType.tsString, stxleapply_partper, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_partper, "配件部", 37, 0, 1);
+                mSaveData.AddFields("leapply_partdate", clsSaveData.tsFieldType.tsString, dteleapply_partdate, "=", "", "", "", null, 0, 0, "", lblleapply_partdate, "审核日期", 38, 0, 0);
+                mSaveData.AddFields("leapply_parttext", clsSaveData.tsFieldType.tsString, txtleapply_parttext, "like", "", "", "", null, 0, 1, "", lblleapply_parttext, "审核意见", 39, 0, 0);
+                mSaveData.AddFields("leapply_busdepart", clsSaveData.tsFieldType.tsString, stxleapply_busdepart, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_busdepart, "业务部", 40, 0, 1);
+                mSaveData.AddFields("leapply_busauditdate", clsSaveData.tsFieldType.tsString, dteleapply_busauditdate, "=", "", "", "", null, 0, 0, "", lblleapply_busauditdate, "审核日期", 41, 0, 0);
+                mSaveData.AddFields("leapply_busauditop", clsSaveData.tsFieldType.tsString, txtleapply_busauditop, "like", "", "", "", null, 0, 1, "", lblleapply_busauditop, "审核意见", 42, 0, 0);
+                mSaveData.AddFields("leapply_accout", clsSaveData.tsFieldType.tsString, stxleapply_accout, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_accout, "财务中心会计", 43, 0, 1);
+                mSaveData.AddFields("leapply_accauditdate", clsSaveData.tsFieldType.tsString, dteleapply_accauditdate, "=", "", "", "", null, 0, 0, "", lblleapply_accauditdate, "审核日期", 44, 0, 0);
+                mSaveData.AddFields("leapply_auutopin", clsSaveData.tsFieldType.tsString, txtleapply_auutopin, "like", "", "", "", null, 0, 1, "", lblleapply_auutopin, "审核意见", 45, 0, 0);
+                mSaveData.AddFields("leapply_accdit", clsSaveData.tsFieldType.tsString, stxleapply_accdit, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_accdit, "财务中心总监", 46, 0, 1);
+                mSaveData.AddFields("leapply_ditaudate", clsSaveData.tsFieldType.tsString, dteleapply_ditaudate, "=", "", "", "", null, 0, 0, "", lblleapply_ditaudate, "审核日期", 47, 0, 0);
+                mSaveData.AddFields("leapply_ditopion", clsSaveData.tsFieldType.tsString, txtleapply_ditopion, "like", "", "", "", null, 0, 1, "", lblleapply_ditopion, "审核意见", 48, 0, 0);
+                mSaveData.AddFields("leapply_itemger", clsSaveData.tsFieldType.tsString, stxleapply_itemger, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_itemger, "品牌经理", 49, 0, 1);
+                mSaveData.AddFields("leapply_itemdate", clsSaveData.tsFieldType.tsString, dteleapply_itemdate, "=", "", "", "", null, 0, 0, "", lblleapply_itemdate, "审核日期", 50, 0, 0);
+                mSaveData.AddFields("leapply_manager", clsSaveData.tsFieldType.tsString, stxleapply_manager, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_manager, "企业总经理", 51, 0, 1);
+                mSaveData.AddFields("leapply_manaaudate", clsSaveData.tsFieldType.tsString, dteleapply_manaaudate, "=", "", "", "", null, 0, 0, "", lblleapply_manaaudate, "审核日期", 52, 0, 0);
                 mSaveData.AddFields("leapply_state", clsSaveData.tsFieldType.tsNum, cboleapply_state, "=", "", "", "", null, 0, 0, 0, lblleapply_state, "当前状态", 53, 0, 1);
-                mSaveData.AddFields("leapply_note", clsSaveData.tsFieldType.tsChar, txtleapply_note, "like", "", "", "", null, 0, 1, "", lblleapply_note, "备注", 54, 0, 0);
+                mSaveData.AddFields("leapply_note", clsSaveData.tsFieldType.tsString, txtleapply_note, "like", "", "", "", null, 0, 1, "", lblleapply_note, "备注", 54, 0, 0);
 
                 // RebindControl has to run after every AddFields call. If it fails, the form
                 // cannot work, so the error goes back to Load.

@@ -254,7 +254,7 @@ namespace tsLeapplyUI
                 mSaveData.AddFields("leapply_applidate", clsSaveData.tsFieldType.tsString, dteleapply_applidate, "=", "", "", "", null, 0, 0, "", lblleapply_applidate, "申请日期", 4, 0, 0);
                 // Combo-box columns are stored as tsNumeric, so the value saved is the numeric
                 // value taken from the combo box, not its display text.
-                mSaveData.AddFields("leapply_reason", clsSaveData.tsFieldType.tsNumeric, cboleapply_reason, "=", "", "", "", null, 0, 1, 0, lblleapply_reason, "申请事由", 5, 0, 1);
+                mSaveData.AddFields("leapply_reason", clsSaveData.tsFieldType.tsNum, cboleapply_reason, "=", "", "", "", null, 0, 1, 0, lblleapply_reason, "申请事由", 5, 0, 1);
                 mSaveData.AddFields("leapply_ctno", clsSaveData.tsFieldType.tsString, stxleapply_ctno, "=", "customer", "customer_no", "customer_name", null, 0, 0, "", lblleapply_ctno, "客户名称", 6, 0, 1);
                 mSaveData.AddFields("leapply_phones", clsSaveData.tsFieldType.tsString, ntxleapply_phones, "like", "", "", "", null, 0, 0, "", lblleapply_phones, "联系电话", 7, 0, 0);
                 mSaveData.AddFields("leapply_sales", clsSaveData.tsFieldType.tsString, stxleapply_sales, "=", "busine", "busine_no", "busine_name", null, 0, 0, "", lblleapply_sales, "营业部", 8, 0, 1);
@@ -265,27 +265,27 @@ namespace tsLeapplyUI
                 mSaveData.AddFields("leapply_buydate", clsSaveData.tsFieldType.tsString, dteleapply_buydate, "=", "", "", "", null, 0, 0, "", lblleapply_buydate, "购机日期", 13, 0, 0);
                 // Money fields pass base.AmountPoint as their decimal places; term and code fields
                 // pass 0.
-                mSaveData.AddFields("leapply_price", clsSaveData.tsFieldType.tsNumeric, ntxleapply_price, "=", "", "", "", null, 0, 0, 0, lblleapply_price, "销售价格", 14, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_price", clsSaveData.tsFieldType.tsNum, ntxleapply_price, "=", "", "", "", null, 0, 0, 0, lblleapply_price, "销售价格", 14, base.AmountPoint, 1);
                 // Sales way is the only combo box registered with -1 rather than 0 in this
                 // position.
-                mSaveData.AddFields("leapply_saleway", clsSaveData.tsFieldType.tsNumeric, cboleapply_saleway, "=", "", "", "", null, 0, 0, -1, lblleapply_saleway, "销售方式", 15, 0, 1);
-                mSaveData.AddFields("leapply_term", clsSaveData.tsFieldType.tsNumeric, ntxleapply_term, "=", "", "", "", null, 0, 0, 0, lblleapply_term, "期限", 16, 0, 1);
-                mSaveData.AddFields("leapply_margin", clsSaveData.tsFieldType.tsNumeric, ntxleapply_margin, "=", "", "", "", null, 0, 1, 0, lblleapply_margin, "保证金", 17, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_leftrisk", clsSaveData.tsFieldType.tsNumeric, ntxleapply_leftrisk, "=", "", "", "", null, 0, 1, 0, lblleapply_leftrisk, "余机车险", 18, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_elrefund", clsSaveData.tsFieldType.tsNumeric, ntxleapply_elrefund, "=", "", "", "", null, 0, 1, 0, lblleapply_elrefund, "其他应退款", 19, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_tolrefund", clsSaveData.tsFieldType.tsNumeric, ntxleapply_tolrefund, "=", "", "", "", null, 0, 0, 0, lblleapply_tolrefund, "应退款合计", 20, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owehead", clsSaveData.tsFieldType.tsNumeric, ntxleapply_owehead, "=", "", "", "", null, 0, 1, 0, lblleapply_owehead, "欠首付款", 21, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owebank", clsSaveData.tsFieldType.tsNumeric, ntxleapply_owebank, "=", "", "", "", null, 0, 1, 0, lblleapply_owebank, "欠银行款", 22, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owecompany", clsSaveData.tsFieldType.tsNumeric, ntxleapply_owecompany, "=", "", "", "", null, 0, 1, 0, lblleapply_owecompany, "欠融资公司款", 23, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owedamage", clsSaveData.tsFieldType.tsNumeric, ntxleapply_owedamage, "=", "", "", "", null, 0, 1, 0, lblleapply_owedamage, "欠融资公司违约金", 24, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owemonthagent", clsSaveData.tsFieldType.tsNumeric, ntxleapply_owemonthagent, "=", "", "", "", null, 0, 1, 0, lblleapply_owemonthagent, "欠代垫月供款", 25, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_oweacces", clsSaveData.tsFieldType.tsNumeric, ntxleapply_oweacces, "=", "", "", "", null, 0, 1, 0, lblleapply_oweacces, "欠配件款", 26, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owecpcost", clsSaveData.tsFieldType.tsNumeric, ntxleapply_owecpcost, "=", "", "", "", null, 0, 1, 0, lblleapply_owecpcost, "资金占用费", 27, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_othercost", clsSaveData.tsFieldType.tsNumeric, ntxleapply_othercost, "=", "", "", "", null, 0, 1, 0, lblleapply_othercost, "欠其他费用", 28, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owetotal", clsSaveData.tsFieldType.tsNumeric, ntxleapply_owetotal, "=", "", "", "", null, 0, 0, 0, lblleapply_owetotal, "客户欠款合计", 29, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_ret", clsSaveData.tsFieldType.tsNumeric, cboleapply_ret, "=", "", "", "", null, 0, 0, 0, lblleapply_ret, "欠退", 30, 0, 1);
-                mSaveData.AddFields("leapply_totmoney", clsSaveData.tsFieldType.tsNumeric, ntxleapply_totmoney, "=", "", "", "", null, 0, 0, 0, lblleapply_totmoney, "实际欠退总金额", 31, base.AmountPoint, 1);
-                mSaveData.AddFields("leapply_leveleval", clsSaveData.tsFieldType.tsNumeric, cboleapply_leveleval, "=", "", "", "", null, 0, 1, 0, lblleapply_leveleval, "等级评定", 32, 0, 1);
+                mSaveData.AddFields("leapply_saleway", clsSaveData.tsFieldType.tsNum, cboleapply_saleway, "=", "", "", "", null, 0, 0, -1, lblleapply_saleway, "销售方式", 15, 0, 1);
+                mSaveData.AddFields("leapply_term", clsSaveData.tsFieldType.tsNum, ntxleapply_term, "=", "", "", "", null, 0, 0, 0, lblleapply_term, "期限", 16, 0, 1);
+                mSaveData.AddFields("leapply_margin", clsSaveData.tsFieldType.tsNum, ntxleapply_margin, "=", "", "", "", null, 0, 1, 0, lblleapply_margin, "保证金", 17, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_leftrisk", clsSaveData.tsFieldType.tsNum, ntxleapply_leftrisk, "=", "", "", "", null, 0, 1, 0, lblleapply_leftrisk, "余机车险", 18, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_elrefund", clsSaveData.tsFieldType.tsNum, ntxleapply_elrefund, "=", "", "", "", null, 0, 1, 0, lblleapply_elrefund, "其他应退款", 19, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_tolrefund", clsSaveData.tsFieldType.tsNum, ntxleapply_tolrefund, "=", "", "", "", null, 0, 0, 0, lblleapply_tolrefund, "应退款合计", 20, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owehead", clsSaveData.tsFieldType.tsNum, ntxleapply_owehead, "=", "", "", "", null, 0, 1, 0, lblleapply_owehead, "欠首付款", 21, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owebank", clsSaveData.tsFieldType.tsNum, ntxleapply_owebank, "=", "", "", "", null, 0, 1, 0, lblleapply_owebank, "欠银行款", 22, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owecompany", clsSaveData.tsFieldType.tsNum, ntxleapply_owecompany, "=", "", "", "", null, 0, 1, 0, lblleapply_owecompany, "欠融资公司款", 23, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owedamage", clsSaveData.tsFieldType.tsNum, ntxleapply_owedamage, "=", "", "", "", null, 0, 1, 0, lblleapply_owedamage, "欠融资公司违约金", 24, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owemonthagent", clsSaveData.tsFieldType.tsNum, ntxleapply_owemonthagent, "=", "", "", "", null, 0, 1, 0, lblleapply_owemonthagent, "欠代垫月供款", 25, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_oweacces", clsSaveData.tsFieldType.tsNum, ntxleapply_oweacces, "=", "", "", "", null, 0, 1, 0, lblleapply_oweacces, "欠配件款", 26, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owecpcost", clsSaveData.tsFieldType.tsNum, ntxleapply_owecpcost, "=", "", "", "", null, 0, 1, 0, lblleapply_owecpcost, "资金占用费", 27, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_othercost", clsSaveData.tsFieldType.tsNum, ntxleapply_othercost, "=", "", "", "", null, 0, 1, 0, lblleapply_othercost, "欠其他费用", 28, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owetotal", clsSaveData.tsFieldType.tsNum, ntxleapply_owetotal, "=", "", "", "", null, 0, 0, 0, lblleapply_owetotal, "客户欠款合计", 29, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_ret", clsSaveData.tsFieldType.tsNum, cboleapply_ret, "=", "", "", "", null, 0, 0, 0, lblleapply_ret, "欠退", 30, 0, 1);
+                mSaveData.AddFields("leapply_totmoney", clsSaveData.tsFieldType.tsNum, ntxleapply_totmoney, "=", "", "", "", null, 0, 0, 0, lblleapply_totmoney, "实际欠退总金额", 31, base.AmountPoint, 1);
+                mSaveData.AddFields("leapply_leveleval", clsSaveData.tsFieldType.tsNum, cboleapply_leveleval, "=", "", "", "", null, 0, 1, 0, lblleapply_leveleval, "等级评定", 32, 0, 1);
                 mSaveData.AddFields("leapply_levelderi", clsSaveData.tsFieldType.tsString, txtleapply_levelderi, "like", "", "", "", null, 0, 1, "", lblleapply_levelderi, "等级评定概述", 33, 0, 0);
                 mSaveData.AddFields("leapply_setmenber", clsSaveData.tsFieldType.tsString, stxleapply_setmenber, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_setmenber, "结算经办员", 34, 0, 1);
                 mSaveData.AddFields("leapply_auditdate", clsSaveData.tsFieldType.tsString, dteleapply_auditdate, "=", "", "", "", null, 0, 0, "", lblleapply_auditdate, "审核日期", 35, 0, 0);
@@ -306,7 +306,7 @@ namespace tsLeapplyUI
                 mSaveData.AddFields("leapply_itemdate", clsSaveData.tsFieldType.tsString, dteleapply_itemdate, "=", "", "", "", null, 0, 0, "", lblleapply_itemdate, "审核日期", 50, 0, 0);
                 mSaveData.AddFields("leapply_manager", clsSaveData.tsFieldType.tsString, stxleapply_manager, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_manager, "企业总经理", 51, 0, 1);
                 mSaveData.AddFields("leapply_manaaudate", clsSaveData.tsFieldType.tsString, dteleapply_manaaudate, "=", "", "", "", null, 0, 0, "", lblleapply_manaaudate, "审核日期", 52, 0, 0);
-                mSaveData.AddFields("leapply_state", clsSaveData.tsFieldType.tsNumeric, cboleapply_state, "=", "", "", "", null, 0, 0, 0, lblleapply_state, "当前状态", 53, 0, 1);
+                mSaveData.AddFields("leapply_state", clsSaveData.tsFieldType.tsNum, cboleapply_state, "=", "", "", "", null, 0, 0, 0, lblleapply_state, "当前状态", 53, 0, 1);
                 mSaveData.AddFields("leapply_note", clsSaveData.tsFieldType.tsString, txtleapply_note, "like", "", "", "", null, 0, 1, "", lblleapply_note, "备注", 54, 0, 0);
 
 

@@ -2507,7 +2507,7 @@ namespace tsLeapplyUI
 
 				
 				mSaveData.AddFields("leapply_applidate",tsSaveData.clsSaveData.tsFieldType.tsString,this.dteleapply_applidate,"=","","","",null,0,0,"",this.lblleapply_applidate,"申请日期",4,0,0);
-				mSaveData.AddFields("leapply_reason",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.cboleapply_reason,"=","","","",null,0,1,0,this.lblleapply_reason,"申请事由",5,0,1);		
+				mSaveData.AddFields("leapply_reason",tsSaveData.clsSaveData.tsFieldType.tsNum,this.cboleapply_reason,"=","","","",null,0,1,0,this.lblleapply_reason,"申请事由",5,0,1);		
 				mSaveData.AddFields("leapply_ctno",tsSaveData.clsSaveData.tsFieldType.tsString,this.stxleapply_ctno,"=","customer","customer_no","customer_name",null,0,0,"",this.lblleapply_ctno,"客户名称",6,0,1);
 				
 				mSaveData.AddFields("leapply_phones",tsSaveData.clsSaveData.tsFieldType.tsString,this.ntxleapply_phones,"like","","","",null,0,0,"",this.lblleapply_phones,"联系电话",7,0,0);
@@ -2517,29 +2517,29 @@ namespace tsLeapplyUI
 				mSaveData.AddFields("leapply_type",tsSaveData.clsSaveData.tsFieldType.tsString,this.stxleapply_type,"=","type","type_no","type_name",null,0,0,"",this.lblleapply_type,"机型",11,0,1);
 				mSaveData.AddFields("leapply_machine",tsSaveData.clsSaveData.tsFieldType.tsString,this.stxleapply_machine,"=","","","",null,0,0,"",this.lblleapply_machine,"机号",12,0,0);
 				mSaveData.AddFields("leapply_buydate",tsSaveData.clsSaveData.tsFieldType.tsString,this.dteleapply_buydate,"=","","","",null,0,0,"",this.lblleapply_buydate,"购机日期",13,0,0);				
-				mSaveData.AddFields("leapply_price",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_price,"=","","","",null,0,0,0,this.lblleapply_price,"销售价格",14,base.AmountPoint,1);				
-				mSaveData.AddFields("leapply_saleway",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.cboleapply_saleway,"=","","","",null,0,0,-1,this.lblleapply_saleway,"销售方式",15,0,1);
-				mSaveData.AddFields("leapply_term",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_term,"=","","","",null,0,0,0,this.lblleapply_term,"期限",16,0,1);			
+				mSaveData.AddFields("leapply_price",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_price,"=","","","",null,0,0,0,this.lblleapply_price,"销售价格",14,base.AmountPoint,1);				
+				mSaveData.AddFields("leapply_saleway",tsSaveData.clsSaveData.tsFieldType.tsNum,this.cboleapply_saleway,"=","","","",null,0,0,-1,this.lblleapply_saleway,"销售方式",15,0,1);
+				mSaveData.AddFields("leapply_term",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_term,"=","","","",null,0,0,0,this.lblleapply_term,"期限",16,0,1);			
 				
-				mSaveData.AddFields("leapply_margin",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_margin,"=","","","",null,0,1,0,this.lblleapply_margin,"保证金",17,base.AmountPoint,1);
-				mSaveData.AddFields("leapply_leftrisk",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_leftrisk,"=","","","",null,0,1,0,this.lblleapply_leftrisk,"余机车险",18,base.AmountPoint,1);
-				mSaveData.AddFields("leapply_elrefund",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_elrefund,"=","","","",null,0,1,0,this.lblleapply_elrefund,"其他应退款",19,base.AmountPoint,1);
-				mSaveData.AddFields("leapply_tolrefund",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_tolrefund,"=","","","",null,0,0,0,this.lblleapply_tolrefund,"应退款合计",20,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_margin",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_margin,"=","","","",null,0,1,0,this.lblleapply_margin,"保证金",17,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_leftrisk",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_leftrisk,"=","","","",null,0,1,0,this.lblleapply_leftrisk,"余机车险",18,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_elrefund",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_elrefund,"=","","","",null,0,1,0,this.lblleapply_elrefund,"其他应退款",19,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_tolrefund",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_tolrefund,"=","","","",null,0,0,0,this.lblleapply_tolrefund,"应退款合计",20,base.AmountPoint,1);
 				
-				mSaveData.AddFields("leapply_owehead",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_owehead,"=","","","",null,0,1,0,this.lblleapply_owehead,"欠首付款",21,base.AmountPoint,1);
-				mSaveData.AddFields("leapply_owebank",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_owebank,"=","","","",null,0,1,0,this.lblleapply_owebank,"欠银行款",22,base.AmountPoint,1);
-				mSaveData.AddFields("leapply_owecompany",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_owecompany,"=","","","",null,0,1,0,this.lblleapply_owecompany,"欠融资公司款",23,base.AmountPoint,1);
-				mSaveData.AddFields("leapply_owedamage",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_owedamage,"=","","","",null,0,1,0,this.lblleapply_owedamage,"欠融资公司违约金",24,base.AmountPoint,1);
-				mSaveData.AddFields("leapply_owemonthagent",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_owemonthagent,"=","","","",null,0,1,0,this.lblleapply_owemonthagent,"欠代垫月供款",25,base.AmountPoint,1);
-				mSaveData.AddFields("leapply_oweacces",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_oweacces,"=","","","",null,0,1,0,this.lblleapply_oweacces,"欠配件款",26,base.AmountPoint,1);
-				mSaveData.AddFields("leapply_owecpcost",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_owecpcost,"=","","","",null,0,1,0,this.lblleapply_owecpcost,"资金占用费",27,base.AmountPoint,1);
-				mSaveData.AddFields("leapply_othercost",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_othercost,"=","","","",null,0,1,0,this.lblleapply_othercost,"欠其他费用",28,base.AmountPoint,1);
-				mSaveData.AddFields("leapply_owetotal",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_owetotal,"=","","","",null,0,0,0,this.lblleapply_owetotal,"客户欠款合计",29,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_owehead",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_owehead,"=","","","",null,0,1,0,this.lblleapply_owehead,"欠首付款",21,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_owebank",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_owebank,"=","","","",null,0,1,0,this.lblleapply_owebank,"欠银行款",22,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_owecompany",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_owecompany,"=","","","",null,0,1,0,this.lblleapply_owecompany,"欠融资公司款",23,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_owedamage",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_owedamage,"=","","","",null,0,1,0,this.lblleapply_owedamage,"欠融资公司违约金",24,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_owemonthagent",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_owemonthagent,"=","","","",null,0,1,0,this.lblleapply_owemonthagent,"欠代垫月供款",25,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_oweacces",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_oweacces,"=","","","",null,0,1,0,this.lblleapply_oweacces,"欠配件款",26,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_owecpcost",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_owecpcost,"=","","","",null,0,1,0,this.lblleapply_owecpcost,"资金占用费",27,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_othercost",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_othercost,"=","","","",null,0,1,0,this.lblleapply_othercost,"欠其他费用",28,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_owetotal",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_owetotal,"=","","","",null,0,0,0,this.lblleapply_owetotal,"客户欠款合计",29,base.AmountPoint,1);
 				
-				mSaveData.AddFields("leapply_ret",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.cboleapply_ret,"=","","","",null,0,0,0,this.lblleapply_ret,"欠退",30,0,1);				
-				mSaveData.AddFields("leapply_totmoney",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.ntxleapply_totmoney,"=","","","",null,0,0,0,this.lblleapply_totmoney,"实际欠退总金额",31,base.AmountPoint,1);
+				mSaveData.AddFields("leapply_ret",tsSaveData.clsSaveData.tsFieldType.tsNum,this.cboleapply_ret,"=","","","",null,0,0,0,this.lblleapply_ret,"欠退",30,0,1);				
+				mSaveData.AddFields("leapply_totmoney",tsSaveData.clsSaveData.tsFieldType.tsNum,this.ntxleapply_totmoney,"=","","","",null,0,0,0,this.lblleapply_totmoney,"实际欠退总金额",31,base.AmountPoint,1);
 				
-				mSaveData.AddFields("leapply_leveleval",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.cboleapply_leveleval,"=","","","",null,0,1,0,this.lblleapply_leveleval,"等级评定",32,0,1);				
+				mSaveData.AddFields("leapply_leveleval",tsSaveData.clsSaveData.tsFieldType.tsNum,this.cboleapply_leveleval,"=","","","",null,0,1,0,this.lblleapply_leveleval,"等级评定",32,0,1);				
 				mSaveData.AddFields("leapply_levelderi",tsSaveData.clsSaveData.tsFieldType.tsString,this.txtleapply_levelderi,"like","","","",null,0,1,"",this.lblleapply_levelderi,"等级评定概述",33,0,0);
 				
 				mSaveData.AddFields("leapply_setmenber",tsSaveData.clsSaveData.tsFieldType.tsString,this.stxleapply_setmenber,"=","employe","employe_no","employe_name",null,0,0,"",this.lblleapply_setmenber,"结算经办员",34,0,1);
@@ -2568,7 +2568,7 @@ namespace tsLeapplyUI
 				mSaveData.AddFields("leapply_manager",tsSaveData.clsSaveData.tsFieldType.tsString,this.stxleapply_manager,"=","employe","employe_no","employe_name",null,0,0,"",this.lblleapply_manager,"企业总经理",51,0,1);
 				mSaveData.AddFields("leapply_manaaudate",tsSaveData.clsSaveData.tsFieldType.tsString,this.dteleapply_manaaudate,"=","","","",null,0,0,"",this.lblleapply_manaaudate,"审核日期",52,0,0);
 				
-				mSaveData.AddFields("leapply_state",tsSaveData.clsSaveData.tsFieldType.tsDecimal,this.cboleapply_state,"=","","","",null,0,0,0,this.lblleapply_state,"当前状态",53,0,1);				
+				mSaveData.AddFields("leapply_state",tsSaveData.clsSaveData.tsFieldType.tsNum,this.cboleapply_state,"=","","","",null,0,0,0,this.lblleapply_state,"当前状态",53,0,1);				
 				mSaveData.AddFields("leapply_note",tsSaveData.clsSaveData.tsFieldType.tsString,this.txtleapply_note,"like","","","",null,0,1,"",this.lblleapply_note,"备注",54,0,0);				
 								
 				// Binding has to succeed before SaveDataCls is handed to the base; on failure the

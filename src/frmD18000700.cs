@@ -2381,11 +2381,11 @@ namespace tsLeapplyUI
                 SaveDataCls.AddFieldValue("contract_sub", clsSaveData.tsFieldType.tsString, this.stxleapply_itemger.Value);
                 SaveDataCls.AddFieldValue("contract_finace", clsSaveData.tsFieldType.tsString, strtemp);
                 SaveDataCls.AddFieldValue("contract_general", clsSaveData.tsFieldType.tsString, this.stxleapply_manager.Value);
-                SaveDataCls.AddFieldValue("contract_refoundtotal", clsSaveData.tsFieldType.tsDouble, this.ntxleapply_tolrefund.Value);
-                SaveDataCls.AddFieldValue("contract_paythetotal", clsSaveData.tsFieldType.tsDouble, this.ntxleapply_owetotal.Value);
+                SaveDataCls.AddFieldValue("contract_refoundtotal", clsSaveData.tsFieldType.tsNum, this.ntxleapply_tolrefund.Value);
+                SaveDataCls.AddFieldValue("contract_paythetotal", clsSaveData.tsFieldType.tsNum, this.ntxleapply_owetotal.Value);
                 // Approval always writes 1 to contract_states, whatever the application's own
                 // state index is.
-                SaveDataCls.AddFieldValue("contract_states", clsSaveData.tsFieldType.tsDouble, (int)1);
+                SaveDataCls.AddFieldValue("contract_states", clsSaveData.tsFieldType.tsNum, (int)1);
                 SaveDataCls.UpdateSaveString("contract", SaveWhere, ref StrSql);
                 // The update runs on the base command object, CmdData. The notice below uses the
                 // same object, so both share whatever transaction the base class opened.
@@ -2651,7 +2651,7 @@ namespace tsLeapplyUI
                 mSaveData.AddFields("leapply_applier", clsSaveData.tsFieldType.tsString, stxleapply_applier, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_applier, "申请人", 2, 0, 1);
                 mSaveData.AddFields("leapply_iphone", clsSaveData.tsFieldType.tsString, ntxleapply_iphone, "like", "", "", "", null, 0, 0, "", lblleapply_iphone, "联系电话", 3, 0, 0);
                 mSaveData.AddFields("leapply_applidate", clsSaveData.tsFieldType.tsString, dteleapply_applidate, "=", "", "", "", null, 0, 0, "", lblleapply_applidate, "申请日期", 4, 0, 0);
-                mSaveData.AddFields("leapply_reason",clsSaveData.tsFieldType.tsDouble , cboleapply_reason, "=", "", "", "", null, 0, 1, 0, lblleapply_reason, "申请事由", 5, 0, 1);
+                mSaveData.AddFields("leapply_reason",clsSaveData.tsFieldType.tsNum , cboleapply_reason, "=", "", "", "", null, 0, 1, 0, lblleapply_reason, "申请事由", 5, 0, 1);
                 mSaveData.AddFields("leapply_ctno", clsSaveData.tsFieldType.tsString, stxleapply_ctno, "=", "customer", "customer_no", "customer_name", null,0, 0, "", lblleapply_ctno, "客户名称", 6, 0, 1);
                 mSaveData.AddFields("leapply_phones", clsSaveData.tsFieldType.tsString, ntxleapply_phones, "like", "", "", "", null, 0, 0, "", lblleapply_phones, "联系电话", 7, 0, 0);
                 mSaveData.AddFields("leapply_sales", clsSaveData.tsFieldType.tsString, stxleapply_sales, "=", "busine", "busine_no", "busine_name", null,0, 0, "", lblleapply_sales, "营业部", 8, 0, 1);
@@ -2660,26 +2660,26 @@ namespace tsLeapplyUI
                 mSaveData.AddFields("leapply_type", clsSaveData.tsFieldType.tsString, stxleapply_type, "=", "type", "type_no", "type_name", null,0, 0, "", lblleapply_type, "机型", 11, 0, 1);
                 mSaveData.AddFields("leapply_machine", clsSaveData.tsFieldType.tsString, stxleapply_machine, "=", "", "", "",null,0,0,"",lblleapply_machine,"机号",12,0,0);
                 mSaveData.AddFields("leapply_buydate", clsSaveData.tsFieldType.tsString, dteleapply_buydate, "=", "", "", "",null,0,0,"",lblleapply_buydate,"购机日期",13,0,0);
-                mSaveData.AddFields("leapply_price", clsSaveData.tsFieldType.tsDouble, ntxleapply_price, "=", "", "", "", null, 0, 0, 0, lblleapply_price, "销售价格", 14, this.AmountPoint , 1);
+                mSaveData.AddFields("leapply_price", clsSaveData.tsFieldType.tsNum, ntxleapply_price, "=", "", "", "", null, 0, 0, 0, lblleapply_price, "销售价格", 14, this.AmountPoint , 1);
                 // The sale method defaults to -1, while the other bound combos default to 0.
-                mSaveData.AddFields("leapply_saleway", clsSaveData.tsFieldType.tsDouble, cboleapply_saleway, "=", "", "", "", null, 0, 0, -1, lblleapply_saleway, "销售方式", 15, 0, 1);
-                mSaveData.AddFields("leapply_term", clsSaveData.tsFieldType.tsDouble, ntxleapply_term, "=", "", "", "", null, 0, 0, 0, lblleapply_term, "期限", 16, 0, 1);
-                mSaveData.AddFields("leapply_margin", clsSaveData.tsFieldType.tsDouble, ntxleapply_margin, "=", "", "", "", null, 0,1,0, lblleapply_margin, "保证金", 17, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_leftrisk", clsSaveData.tsFieldType.tsDouble, ntxleapply_leftrisk, "=", "", "", "", null, 0, 1, 0, lblleapply_leftrisk, "余机车险", 18, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_elrefund", clsSaveData.tsFieldType.tsDouble, ntxleapply_elrefund, "=", "", "", "", null, 0,1,0, lblleapply_elrefund, "其他应退款", 19, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_tolrefund", clsSaveData.tsFieldType.tsDouble, ntxleapply_tolrefund, "=", "", "", "", null,0,0,0, lblleapply_tolrefund, "应退款合计", 20, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owehead", clsSaveData.tsFieldType.tsDouble, ntxleapply_owehead, "=", "", "", "", null,0,1,0, lblleapply_owehead, "欠首付款", 21, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owebank", clsSaveData.tsFieldType.tsDouble, ntxleapply_owebank, "=", "", "", "", null,0,1,0, lblleapply_owebank, "欠银行款", 22, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owecompany", clsSaveData.tsFieldType.tsDouble, ntxleapply_owecompany, "=", "", "", "", null,0,1,0, lblleapply_owecompany, "欠融资公司款", 23, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owedamage", clsSaveData.tsFieldType.tsDouble, ntxleapply_owedamage, "=", "", "", "", null,0,1,0, lblleapply_owedamage, "欠融资公司违约金", 24, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owemonthagent", clsSaveData.tsFieldType.tsDouble, ntxleapply_owemonthagent, "=", "", "", "", null,0,1,0, lblleapply_owemonthagent, "欠代垫月供款", 25, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_oweacces", clsSaveData.tsFieldType.tsDouble, ntxleapply_oweacces, "=", "", "", "", null,0,1,0, lblleapply_oweacces, "欠配件款", 26, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owecpcost", clsSaveData.tsFieldType.tsDouble, ntxleapply_owecpcost, "=", "", "", "", null, 0, 1, 0, lblleapply_owecpcost, "资金占用费", 27, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_othercost", clsSaveData.tsFieldType.tsDouble, ntxleapply_othercost, "=", "", "", "", null, 0, 1, 0, lblleapply_othercost, "欠其他费用", 28, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_owetotal", clsSaveData.tsFieldType.tsDouble, ntxleapply_owetotal, "=", "", "", "", null,0,0,0, lblleapply_owetotal, "客户欠款合计", 29, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_ret", clsSaveData.tsFieldType.tsDouble, cboleapply_ret, "=", "", "", "", null, 0,0,0, lblleapply_ret, "欠退", 30,0, 1);
-                mSaveData.AddFields("leapply_totmoney", clsSaveData.tsFieldType.tsDouble, ntxleapply_totmoney, "=", "", "", "", null,0,0, 0, lblleapply_totmoney, "实际欠退总金额", 31, this.AmountPoint, 1);
-                mSaveData.AddFields("leapply_leveleval", clsSaveData.tsFieldType.tsDouble, cboleapply_leveleval, "=", "", "", "",null,0, 1, 0, lblleapply_leveleval, "等级评定", 32, 0, 1);
+                mSaveData.AddFields("leapply_saleway", clsSaveData.tsFieldType.tsNum, cboleapply_saleway, "=", "", "", "", null, 0, 0, -1, lblleapply_saleway, "销售方式", 15, 0, 1);
+                mSaveData.AddFields("leapply_term", clsSaveData.tsFieldType.tsNum, ntxleapply_term, "=", "", "", "", null, 0, 0, 0, lblleapply_term, "期限", 16, 0, 1);
+                mSaveData.AddFields("leapply_margin", clsSaveData.tsFieldType.tsNum, ntxleapply_margin, "=", "", "", "", null, 0,1,0, lblleapply_margin, "保证金", 17, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_leftrisk", clsSaveData.tsFieldType.tsNum, ntxleapply_leftrisk, "=", "", "", "", null, 0, 1, 0, lblleapply_leftrisk, "余机车险", 18, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_elrefund", clsSaveData.tsFieldType.tsNum, ntxleapply_elrefund, "=", "", "", "", null, 0,1,0, lblleapply_elrefund, "其他应退款", 19, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_tolrefund", clsSaveData.tsFieldType.tsNum, ntxleapply_tolrefund, "=", "", "", "", null,0,0,0, lblleapply_tolrefund, "应退款合计", 20, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owehead", clsSaveData.tsFieldType.tsNum, ntxleapply_owehead, "=", "", "", "", null,0,1,0, lblleapply_owehead, "欠首付款", 21, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owebank", clsSaveData.tsFieldType.tsNum, ntxleapply_owebank, "=", "", "", "", null,0,1,0, lblleapply_owebank, "欠银行款", 22, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owecompany", clsSaveData.tsFieldType.tsNum, ntxleapply_owecompany, "=", "", "", "", null,0,1,0, lblleapply_owecompany, "欠融资公司款", 23, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owedamage", clsSaveData.tsFieldType.tsNum, ntxleapply_owedamage, "=", "", "", "", null,0,1,0, lblleapply_owedamage, "欠融资公司违约金", 24, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owemonthagent", clsSaveData.tsFieldType.tsNum, ntxleapply_owemonthagent, "=", "", "", "", null,0,1,0, lblleapply_owemonthagent, "欠代垫月供款", 25, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_oweacces", clsSaveData.tsFieldType.tsNum, ntxleapply_oweacces, "=", "", "", "", null,0,1,0, lblleapply_oweacces, "欠配件款", 26, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owecpcost", clsSaveData.tsFieldType.tsNum, ntxleapply_owecpcost, "=", "", "", "", null, 0, 1, 0, lblleapply_owecpcost, "资金占用费", 27, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_othercost", clsSaveData.tsFieldType.tsNum, ntxleapply_othercost, "=", "", "", "", null, 0, 1, 0, lblleapply_othercost, "欠其他费用", 28, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_owetotal", clsSaveData.tsFieldType.tsNum, ntxleapply_owetotal, "=", "", "", "", null,0,0,0, lblleapply_owetotal, "客户欠款合计", 29, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_ret", clsSaveData.tsFieldType.tsNum, cboleapply_ret, "=", "", "", "", null, 0,0,0, lblleapply_ret, "欠退", 30,0, 1);
+                mSaveData.AddFields("leapply_totmoney", clsSaveData.tsFieldType.tsNum, ntxleapply_totmoney, "=", "", "", "", null,0,0, 0, lblleapply_totmoney, "实际欠退总金额", 31, this.AmountPoint, 1);
+                mSaveData.AddFields("leapply_leveleval", clsSaveData.tsFieldType.tsNum, cboleapply_leveleval, "=", "", "", "",null,0, 1, 0, lblleapply_leveleval, "等级评定", 32, 0, 1);
                 mSaveData.AddFields("leapply_levelderi", clsSaveData.tsFieldType.tsString, txtleapply_levelderi, "like", "", "", "", null, 0, 1, "", lblleapply_levelderi, "等级评定概述", 33, 0, 0);
                 mSaveData.AddFields("leapply_setmenber", clsSaveData.tsFieldType.tsString, stxleapply_setmenber, "=", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_setmenber, "结算经办员", 34, 0, 1);
                 mSaveData.AddFields("leapply_auditdate", clsSaveData.tsFieldType.tsString, dteleapply_auditdate, "=", "", "", "", null, 0, 0, "", lblleapply_auditdate, "审核日期", 35, 0, 0);
@@ -2702,7 +2702,7 @@ namespace tsLeapplyUI
                 mSaveData.AddFields("leapply_manaaudate", clsSaveData.tsFieldType.tsString, dteleapply_manaaudate, "=", "", "", "", null,0,0, "", lblleapply_manaaudate, "审核日期", 52, 0, 0);
                 // The state is stored as the combo index. That is why code elsewhere compares and
                 // sets indices 1, 2 and 3 instead of text.
-                mSaveData.AddFields("leapply_state", clsSaveData.tsFieldType.tsDouble, cboleapply_state, "=", "", "", "", null, 0, 0, 0, lblleapply_state, "当前状态", 53, 0, 1);
+                mSaveData.AddFields("leapply_state", clsSaveData.tsFieldType.tsNum, cboleapply_state, "=", "", "", "", null, 0, 0, 0, lblleapply_state, "当前状态", 53, 0, 1);
                 mSaveData.AddFields("leapply_note", clsSaveData.tsFieldType.tsString, txtleapply_note, "like", "", "", "", null, 0, 1, "", lblleapply_note, "备注", 54, 0, 0);
 
                 // RebindControl must run after every field is added. Fields added later are not

@@ -149,21 +149,21 @@ namespace tsLeapplyUI
                 // operator. The fourth-from-last argument is the default value, and the value
                 // after the caption gives the order. Both date pickers filter the same column, one
                 // with ">=" and one with "<=", to form an inclusive range.
-                mSaveData.AddFields("leapply_conno", clsSaveData.tsFieldType.tsCharString, stxleapply_conno, "like", "", "", "", null, 0, 0, "", lblleapply_conno, "合同单号", 1, 0, 0);
-                mSaveData.AddFields("leapply_applier", clsSaveData.tsFieldType.tsCharString, stxleapply_applier, "like", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_applier, "申请人", 2, 0, 1);
+                mSaveData.AddFields("leapply_conno", clsSaveData.tsFieldType.tsString, stxleapply_conno, "like", "", "", "", null, 0, 0, "", lblleapply_conno, "合同单号", 1, 0, 0);
+                mSaveData.AddFields("leapply_applier", clsSaveData.tsFieldType.tsString, stxleapply_applier, "like", "employe", "employe_no", "employe_name", null, 0, 0, "", lblleapply_applier, "申请人", 2, 0, 1);
                 // By default the date range is the current month, from GetMonthDateStart to
                 // GetMonthDateEnd.
-                mSaveData.AddFields("leapply_applidate", clsSaveData.tsFieldType.tsCharString, dteleapply_applidate, ">=", "", "", "", null, 0, 0, date1, lblleapply_applidate, "申请日期", 3, 0, 0);
-                mSaveData.AddFields("leapply_applidate", clsSaveData.tsFieldType.tsCharString, dteleapply_applidate1, "<=", "", "", "", null, 0, 0, date2, lblS1, "至", 4, 0, 0);
-                mSaveData.AddFields("leapply_ctno", clsSaveData.tsFieldType.tsCharString, stxleapply_ctno, "like", "customer", "customer_no", "customer_name", null, 0, 0, "", lblleapply_ctno, "客户名称", 5, 0, 1);
-                mSaveData.AddFields("leapply_facturer", clsSaveData.tsFieldType.tsCharString, stxleapply_facturer, "like", "factory", "factory_no", "factory_name", null, 0, 0, "", lblleapply_facturer, "生产厂家", 6, 0, 1);
-                mSaveData.AddFields("leapply_model", clsSaveData.tsFieldType.tsCharString, stxleapply_model, "like", "emginetype", "emginetype_no", "emginetype_name", null, 0, 0, "", lblleapply_model, "机种", 7, 0, 1);
-                mSaveData.AddFields("leapply_type", clsSaveData.tsFieldType.tsCharString, stxleapply_type, "like", "type", "type_no", "type_name", null, 0, 0, "", lblleapply_type, "机型", 8, 0, 1);
-                mSaveData.AddFields("leapply_machine", clsSaveData.tsFieldType.tsCharString, stxleapply_machine, "like", "", "", "", null, 0, 0, "", lblleapply_machine, "机号", 9, 0, 0);
+                mSaveData.AddFields("leapply_applidate", clsSaveData.tsFieldType.tsString, dteleapply_applidate, ">=", "", "", "", null, 0, 0, date1, lblleapply_applidate, "申请日期", 3, 0, 0);
+                mSaveData.AddFields("leapply_applidate", clsSaveData.tsFieldType.tsString, dteleapply_applidate1, "<=", "", "", "", null, 0, 0, date2, lblS1, "至", 4, 0, 0);
+                mSaveData.AddFields("leapply_ctno", clsSaveData.tsFieldType.tsString, stxleapply_ctno, "like", "customer", "customer_no", "customer_name", null, 0, 0, "", lblleapply_ctno, "客户名称", 5, 0, 1);
+                mSaveData.AddFields("leapply_facturer", clsSaveData.tsFieldType.tsString, stxleapply_facturer, "like", "factory", "factory_no", "factory_name", null, 0, 0, "", lblleapply_facturer, "生产厂家", 6, 0, 1);
+                mSaveData.AddFields("leapply_model", clsSaveData.tsFieldType.tsString, stxleapply_model, "like", "emginetype", "emginetype_no", "emginetype_name", null, 0, 0, "", lblleapply_model, "机种", 7, 0, 1);
+                mSaveData.AddFields("leapply_type", clsSaveData.tsFieldType.tsString, stxleapply_type, "like", "type", "type_no", "type_name", null, 0, 0, "", lblleapply_type, "机型", 8, 0, 1);
+                mSaveData.AddFields("leapply_machine", clsSaveData.tsFieldType.tsString, stxleapply_machine, "like", "", "", "", null, 0, 0, "", lblleapply_machine, "机号", 9, 0, 0);
                 // The default of -1 appears to stand for "no selection" for the integer combo
                 // filters.
-                mSaveData.AddFields("leapply_saleway", clsSaveData.tsFieldType.tsInteger, cboleapply_saleway, "=", "", "", "", null, 0, 0, -1, lblleapply_saleway, "销售方式", 10, 0, 1);
-                mSaveData.AddFields("leapply_state", clsSaveData.tsFieldType.tsInteger, cboleapply_state, "=", "", "", "", null, 0, 0, -1, lblleapply_state, "当前状态", 11, 0, 1);
+                mSaveData.AddFields("leapply_saleway", clsSaveData.tsFieldType.tsNum, cboleapply_saleway, "=", "", "", "", null, 0, 0, -1, lblleapply_saleway, "销售方式", 10, 0, 1);
+                mSaveData.AddFields("leapply_state", clsSaveData.tsFieldType.tsNum, cboleapply_state, "=", "", "", "", null, 0, 0, -1, lblleapply_state, "当前状态", 11, 0, 1);
 
                 // 传入小数位数设定
                 mSaveData.ShabbyBln = this.Spacious;

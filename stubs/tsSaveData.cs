@@ -17,12 +17,12 @@ namespace tsSaveData
     public class clsSaveData
     {
         /// <summary>
-        /// 栏位类型:文字或数值,其余写法为同一值
+        /// 栏位类型:文字或数值
         /// </summary>
         public enum tsFieldType
         {
-            tsString, tsChar = tsString, tsTxt = tsString, tsCharString = tsString,
-            tsNum, tsShort = tsNum, tsInt = tsNum, tsInteger = tsNum, tsNumeric = tsNum, tsDecimal = tsNum, tsFloat = tsNum, tsDouble = tsNum
+            tsString,
+            tsNum
         }
 
         private class clsField
